@@ -7,8 +7,6 @@ using garlevikStringHandling;
 using garlevikInputBox;
 using garlevikTransPanel;
 using belviRo;
-using AttachmentSender;
-using CRM_Client_net;
 
 using System.Net.Sockets;
 

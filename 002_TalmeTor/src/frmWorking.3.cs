@@ -3,7 +3,7 @@ using System.Data;
 using System.Data.OleDb;
 using System.Drawing.Printing;
 using System.Windows.Forms;
-using rIzurieta.info.Utilidades;
+using rCalrirex.info.Utilidades;
 using garlevikStringHandling;
 
 namespace TalmeTor

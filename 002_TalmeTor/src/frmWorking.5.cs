@@ -5,9 +5,7 @@ using System.Windows.Forms;
 using System.Data.OleDb;
 using garlevikConfigFile;
 using garlevikStringHandling;
-using forFunctions = garlevikStringHandling.ForFunctions;
-using asModule = TalmeTor.Module1;
-using cymeNix.info.Utilidades;
+using rCalrirex.info.Utilidades;
 
 namespace TalmeTor
 {
