@@ -814,7 +814,7 @@ namespace SyraLio
 			exit = true;
 			while (exit)
 			{
-				pos = pathWithFileName.IndexOf("\\", n);
+				pos = pathWithFileName.IndexOfAny(new[] { '\\', Path.DirectorySeparatorChar }, n);
 				if (pos != -1)
 				{
 					lastPos = pos;
