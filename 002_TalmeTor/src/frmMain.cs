@@ -1033,8 +1033,8 @@ namespace TalmeTor
                 frmDown.ShowDialog();
             }
 
-            asModule.interSetupAlerady = mCfg.GetValue("InternetSettings", "setupAlready");
             mCfg = new ConfigXml(asModule.mainPath + "\\mainSetting.cfg", true);
+            asModule.interSetupAlerady = mCfg.GetValue("InternetSettings", "setupAlready");
             // Marks the session as running. FormClosing replaces this with "closed" only on a menu
             // exit, so a crash leaves "opened" for the next start.
             mCfg.SetValue("main", "appState", "opened");
