@@ -27,7 +27,7 @@ namespace TalmeTor
       // 
       // lblTAbsEmail
       // 
-      this.lblTAbsEmail.Location = new System.Drawing.Point(40, 197);
+      this.lblTAbsEmail.Location = new System.Drawing.Point(40, 196);
       // 
       // frmAbhol
       // 

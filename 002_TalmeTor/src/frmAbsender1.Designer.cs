@@ -402,10 +402,10 @@ namespace TalmeTor
       // 
       this.lblTAbsFirma.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
       this.lblTAbsFirma.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(64)))));
-      this.lblTAbsFirma.Location = new System.Drawing.Point(40, 13);
+      this.lblTAbsFirma.Location = new System.Drawing.Point(40, 12);
       this.lblTAbsFirma.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
       this.lblTAbsFirma.Name = "lblTAbsFirma";
-      this.lblTAbsFirma.Size = new System.Drawing.Size(95, 13);
+      this.lblTAbsFirma.Size = new System.Drawing.Size(95, 16);
       this.lblTAbsFirma.TabIndex = 20;
       this.lblTAbsFirma.Text = "Firma:";
       this.lblTAbsFirma.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -414,10 +414,10 @@ namespace TalmeTor
       // 
       this.lblTAbsName.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
       this.lblTAbsName.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(64)))));
-      this.lblTAbsName.Location = new System.Drawing.Point(40, 34);
+      this.lblTAbsName.Location = new System.Drawing.Point(40, 33);
       this.lblTAbsName.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
       this.lblTAbsName.Name = "lblTAbsName";
-      this.lblTAbsName.Size = new System.Drawing.Size(95, 13);
+      this.lblTAbsName.Size = new System.Drawing.Size(95, 16);
       this.lblTAbsName.TabIndex = 21;
       this.lblTAbsName.Text = "Kontaktname:";
       this.lblTAbsName.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -426,10 +426,10 @@ namespace TalmeTor
       // 
       this.lblTAbsTele.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
       this.lblTAbsTele.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(64)))));
-      this.lblTAbsTele.Location = new System.Drawing.Point(40, 55);
+      this.lblTAbsTele.Location = new System.Drawing.Point(40, 54);
       this.lblTAbsTele.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
       this.lblTAbsTele.Name = "lblTAbsTele";
-      this.lblTAbsTele.Size = new System.Drawing.Size(95, 13);
+      this.lblTAbsTele.Size = new System.Drawing.Size(95, 16);
       this.lblTAbsTele.TabIndex = 22;
       this.lblTAbsTele.Text = "Telefon:";
       this.lblTAbsTele.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -438,10 +438,10 @@ namespace TalmeTor
       // 
       this.lblTAbsStrasse.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
       this.lblTAbsStrasse.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(64)))));
-      this.lblTAbsStrasse.Location = new System.Drawing.Point(40, 76);
+      this.lblTAbsStrasse.Location = new System.Drawing.Point(40, 75);
       this.lblTAbsStrasse.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
       this.lblTAbsStrasse.Name = "lblTAbsStrasse";
-      this.lblTAbsStrasse.Size = new System.Drawing.Size(95, 13);
+      this.lblTAbsStrasse.Size = new System.Drawing.Size(95, 16);
       this.lblTAbsStrasse.TabIndex = 23;
       this.lblTAbsStrasse.Text = "Strasse:";
       this.lblTAbsStrasse.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -450,10 +450,10 @@ namespace TalmeTor
       // 
       this.lblTAbsPLZ.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
       this.lblTAbsPLZ.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(64)))));
-      this.lblTAbsPLZ.Location = new System.Drawing.Point(40, 134);
+      this.lblTAbsPLZ.Location = new System.Drawing.Point(40, 133);
       this.lblTAbsPLZ.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
       this.lblTAbsPLZ.Name = "lblTAbsPLZ";
-      this.lblTAbsPLZ.Size = new System.Drawing.Size(95, 13);
+      this.lblTAbsPLZ.Size = new System.Drawing.Size(95, 16);
       this.lblTAbsPLZ.TabIndex = 24;
       this.lblTAbsPLZ.Text = "PLZ:";
       this.lblTAbsPLZ.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -462,10 +462,10 @@ namespace TalmeTor
       // 
       this.lblTAbsOrt.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
       this.lblTAbsOrt.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(64)))));
-      this.lblTAbsOrt.Location = new System.Drawing.Point(40, 155);
+      this.lblTAbsOrt.Location = new System.Drawing.Point(40, 154);
       this.lblTAbsOrt.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
       this.lblTAbsOrt.Name = "lblTAbsOrt";
-      this.lblTAbsOrt.Size = new System.Drawing.Size(95, 13);
+      this.lblTAbsOrt.Size = new System.Drawing.Size(95, 16);
       this.lblTAbsOrt.TabIndex = 25;
       this.lblTAbsOrt.Text = "Ort:";
       this.lblTAbsOrt.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -474,10 +474,10 @@ namespace TalmeTor
       // 
       this.lblTAbsLand.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
       this.lblTAbsLand.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(64)))));
-      this.lblTAbsLand.Location = new System.Drawing.Point(40, 176);
+      this.lblTAbsLand.Location = new System.Drawing.Point(40, 175);
       this.lblTAbsLand.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
       this.lblTAbsLand.Name = "lblTAbsLand";
-      this.lblTAbsLand.Size = new System.Drawing.Size(95, 13);
+      this.lblTAbsLand.Size = new System.Drawing.Size(95, 16);
       this.lblTAbsLand.TabIndex = 26;
       this.lblTAbsLand.Text = "Land:";
       this.lblTAbsLand.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -486,10 +486,10 @@ namespace TalmeTor
       // 
       this.lblTAbsFax.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
       this.lblTAbsFax.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(64)))));
-      this.lblTAbsFax.Location = new System.Drawing.Point(40, 197);
+      this.lblTAbsFax.Location = new System.Drawing.Point(40, 196);
       this.lblTAbsFax.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
       this.lblTAbsFax.Name = "lblTAbsFax";
-      this.lblTAbsFax.Size = new System.Drawing.Size(95, 13);
+      this.lblTAbsFax.Size = new System.Drawing.Size(95, 16);
       this.lblTAbsFax.TabIndex = 27;
       this.lblTAbsFax.Text = "Fax:";
       this.lblTAbsFax.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -498,10 +498,10 @@ namespace TalmeTor
       // 
       this.lblTAbsEmail.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
       this.lblTAbsEmail.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(64)))));
-      this.lblTAbsEmail.Location = new System.Drawing.Point(40, 218);
+      this.lblTAbsEmail.Location = new System.Drawing.Point(40, 217);
       this.lblTAbsEmail.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
       this.lblTAbsEmail.Name = "lblTAbsEmail";
-      this.lblTAbsEmail.Size = new System.Drawing.Size(95, 13);
+      this.lblTAbsEmail.Size = new System.Drawing.Size(95, 16);
       this.lblTAbsEmail.TabIndex = 28;
       this.lblTAbsEmail.Text = "E-Mail:";
       this.lblTAbsEmail.TextAlign = System.Drawing.ContentAlignment.MiddleRight;

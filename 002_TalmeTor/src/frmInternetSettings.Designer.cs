@@ -138,10 +138,10 @@ namespace TalmeTor
       // 
       this.lblTProxy.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
       this.lblTProxy.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(64)))));
-      this.lblTProxy.Location = new System.Drawing.Point(200, 22);
+      this.lblTProxy.Location = new System.Drawing.Point(200, 20);
       this.lblTProxy.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
       this.lblTProxy.Name = "lblTProxy";
-      this.lblTProxy.Size = new System.Drawing.Size(88, 13);
+      this.lblTProxy.Size = new System.Drawing.Size(88, 16);
       this.lblTProxy.TabIndex = 10;
       this.lblTProxy.Text = "Proxy:";
       this.lblTProxy.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -150,10 +150,10 @@ namespace TalmeTor
       // 
       this.lblTProxyPort.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
       this.lblTProxyPort.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(64)))));
-      this.lblTProxyPort.Location = new System.Drawing.Point(200, 46);
+      this.lblTProxyPort.Location = new System.Drawing.Point(200, 44);
       this.lblTProxyPort.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
       this.lblTProxyPort.Name = "lblTProxyPort";
-      this.lblTProxyPort.Size = new System.Drawing.Size(88, 13);
+      this.lblTProxyPort.Size = new System.Drawing.Size(88, 16);
       this.lblTProxyPort.TabIndex = 11;
       this.lblTProxyPort.Text = "Port:";
       this.lblTProxyPort.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -281,10 +281,10 @@ namespace TalmeTor
       // 
       this.lblTSmtp.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
       this.lblTSmtp.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(64)))));
-      this.lblTSmtp.Location = new System.Drawing.Point(200, 22);
+      this.lblTSmtp.Location = new System.Drawing.Point(200, 20);
       this.lblTSmtp.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
       this.lblTSmtp.Name = "lblTSmtp";
-      this.lblTSmtp.Size = new System.Drawing.Size(88, 13);
+      this.lblTSmtp.Size = new System.Drawing.Size(88, 16);
       this.lblTSmtp.TabIndex = 10;
       this.lblTSmtp.Text = "SMTP-Server:";
       this.lblTSmtp.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -293,10 +293,10 @@ namespace TalmeTor
       // 
       this.lblTSmtpPort.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
       this.lblTSmtpPort.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(64)))));
-      this.lblTSmtpPort.Location = new System.Drawing.Point(200, 46);
+      this.lblTSmtpPort.Location = new System.Drawing.Point(200, 44);
       this.lblTSmtpPort.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
       this.lblTSmtpPort.Name = "lblTSmtpPort";
-      this.lblTSmtpPort.Size = new System.Drawing.Size(88, 13);
+      this.lblTSmtpPort.Size = new System.Drawing.Size(88, 16);
       this.lblTSmtpPort.TabIndex = 11;
       this.lblTSmtpPort.Text = "Port:";
       this.lblTSmtpPort.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -305,10 +305,10 @@ namespace TalmeTor
       // 
       this.lblTSmtpUser.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
       this.lblTSmtpUser.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(64)))));
-      this.lblTSmtpUser.Location = new System.Drawing.Point(200, 70);
+      this.lblTSmtpUser.Location = new System.Drawing.Point(200, 68);
       this.lblTSmtpUser.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
       this.lblTSmtpUser.Name = "lblTSmtpUser";
-      this.lblTSmtpUser.Size = new System.Drawing.Size(88, 13);
+      this.lblTSmtpUser.Size = new System.Drawing.Size(88, 16);
       this.lblTSmtpUser.TabIndex = 12;
       this.lblTSmtpUser.Text = "Benutzer:";
       this.lblTSmtpUser.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -317,10 +317,10 @@ namespace TalmeTor
       // 
       this.lblTSmtpPass.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
       this.lblTSmtpPass.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(64)))));
-      this.lblTSmtpPass.Location = new System.Drawing.Point(200, 94);
+      this.lblTSmtpPass.Location = new System.Drawing.Point(200, 92);
       this.lblTSmtpPass.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
       this.lblTSmtpPass.Name = "lblTSmtpPass";
-      this.lblTSmtpPass.Size = new System.Drawing.Size(88, 13);
+      this.lblTSmtpPass.Size = new System.Drawing.Size(88, 16);
       this.lblTSmtpPass.TabIndex = 13;
       this.lblTSmtpPass.Text = "Passwort:";
       this.lblTSmtpPass.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
