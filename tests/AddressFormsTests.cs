@@ -1,10 +1,10 @@
 using System;
 using System.Data;
-using System.Data.OleDb;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using garlevikConfigFile;
+using Mono.Data.Sqlite;
 using TalmeTor;
 using Xunit;
 
@@ -15,10 +15,12 @@ namespace Tests
   [Collection( "asModule" )]
   public class AddressFormsTests
   {
+    readonly string dir;
+
     public AddressFormsTests()
     {
-      string from = Path.GetDirectoryName( typeof( frmAbsender1 ).Assembly.Location );
-      string dir = Path.Combine( Path.GetTempPath(), "addr" + Guid.NewGuid().ToString( "N" ) );
+      string from = AppDomain.CurrentDomain.BaseDirectory;
+      dir = Path.Combine( Path.GetTempPath(), "addr" + Guid.NewGuid().ToString( "N" ) );
       Directory.CreateDirectory( dir );
       File.Copy( Path.Combine( from, "LZL.mdb" ), Path.Combine( dir, "LZL.mdb" ) );
       File.Copy( Path.Combine( from, "mainSetting.cfg" ), Path.Combine( dir, "mainSetting.cfg" ) );
@@ -39,13 +41,18 @@ namespace Tests
 
     static string Texts( Control c ) => c.Text + " " + string.Concat( c.Controls.Cast<Control>().Select( Texts ) );
 
-    static DataTable Rows( string table, string firma )
+    // Reads the database file straight through SQLite, not through the program's OleDb stand-in.
+    DataTable Rows( string table, string firma )
     {
-      var da = new OleDbDataAdapter( "SELECT * FROM " + table + " WHERE firma = ?", Module1.sCnn );
-      da.SelectCommand.Parameters.AddWithValue( "?", firma );
-      var dt = new DataTable();
-      da.Fill( dt );
-      return dt;
+      using ( var con = new SqliteConnection( "Data Source=" + Path.Combine( dir, "LZL.mdb" ) ) )
+      {
+        con.Open();
+        var cmd = new SqliteCommand( "SELECT * FROM " + table + " WHERE firma = @f", con );
+        cmd.Parameters.AddWithValue( "@f", firma );
+        var dt = new DataTable();
+        dt.Load( cmd.ExecuteReader() );
+        return dt;
+      }
     }
 
     static string Cfg( string section, string key ) => new ConfigXml( Module1.configFile, true ).GetValue( section, key );
