@@ -53,9 +53,9 @@ namespace TalmeTor
       // 
       this.lblAddress.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
       this.lblAddress.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(64)))));
-      this.lblAddress.Location = new System.Drawing.Point(4, 8);
+      this.lblAddress.Location = new System.Drawing.Point(4, 7);
       this.lblAddress.Name = "lblAddress";
-      this.lblAddress.Size = new System.Drawing.Size(52, 13);
+      this.lblAddress.Size = new System.Drawing.Size(52, 16);
       this.lblAddress.TabIndex = 0;
       this.lblAddress.Text = "Adresse:";
       this.lblAddress.TextAlign = System.Drawing.ContentAlignment.MiddleRight;

@@ -93,9 +93,9 @@ namespace TalmeTor
       // 
       this.lblTFirma.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
       this.lblTFirma.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(64)))));
-      this.lblTFirma.Location = new System.Drawing.Point(6, 24);
+      this.lblTFirma.Location = new System.Drawing.Point(6, 23);
       this.lblTFirma.Name = "lblTFirma";
-      this.lblTFirma.Size = new System.Drawing.Size(80, 13);
+      this.lblTFirma.Size = new System.Drawing.Size(80, 16);
       this.lblTFirma.TabIndex = 0;
       this.lblTFirma.Text = "Firma:";
       this.lblTFirma.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -112,9 +112,9 @@ namespace TalmeTor
       // 
       this.lblTName.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
       this.lblTName.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(64)))));
-      this.lblTName.Location = new System.Drawing.Point(6, 50);
+      this.lblTName.Location = new System.Drawing.Point(6, 49);
       this.lblTName.Name = "lblTName";
-      this.lblTName.Size = new System.Drawing.Size(80, 13);
+      this.lblTName.Size = new System.Drawing.Size(80, 16);
       this.lblTName.TabIndex = 2;
       this.lblTName.Text = "Kontaktname:";
       this.lblTName.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -131,9 +131,9 @@ namespace TalmeTor
       // 
       this.lblTStrasse.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
       this.lblTStrasse.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(64)))));
-      this.lblTStrasse.Location = new System.Drawing.Point(6, 76);
+      this.lblTStrasse.Location = new System.Drawing.Point(6, 75);
       this.lblTStrasse.Name = "lblTStrasse";
-      this.lblTStrasse.Size = new System.Drawing.Size(80, 13);
+      this.lblTStrasse.Size = new System.Drawing.Size(80, 16);
       this.lblTStrasse.TabIndex = 4;
       this.lblTStrasse.Text = "Straße:";
       this.lblTStrasse.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -150,9 +150,9 @@ namespace TalmeTor
       // 
       this.lblTPLZ.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
       this.lblTPLZ.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(64)))));
-      this.lblTPLZ.Location = new System.Drawing.Point(6, 102);
+      this.lblTPLZ.Location = new System.Drawing.Point(6, 101);
       this.lblTPLZ.Name = "lblTPLZ";
-      this.lblTPLZ.Size = new System.Drawing.Size(80, 13);
+      this.lblTPLZ.Size = new System.Drawing.Size(80, 16);
       this.lblTPLZ.TabIndex = 6;
       this.lblTPLZ.Text = "PLZ / Ort:";
       this.lblTPLZ.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -177,9 +177,9 @@ namespace TalmeTor
       // 
       this.lblTLand.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
       this.lblTLand.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(64)))));
-      this.lblTLand.Location = new System.Drawing.Point(274, 24);
+      this.lblTLand.Location = new System.Drawing.Point(274, 23);
       this.lblTLand.Name = "lblTLand";
-      this.lblTLand.Size = new System.Drawing.Size(80, 13);
+      this.lblTLand.Size = new System.Drawing.Size(80, 16);
       this.lblTLand.TabIndex = 9;
       this.lblTLand.Text = "Land:";
       this.lblTLand.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -196,9 +196,9 @@ namespace TalmeTor
       // 
       this.lblTTele.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
       this.lblTTele.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(64)))));
-      this.lblTTele.Location = new System.Drawing.Point(274, 50);
+      this.lblTTele.Location = new System.Drawing.Point(274, 49);
       this.lblTTele.Name = "lblTTele";
-      this.lblTTele.Size = new System.Drawing.Size(80, 13);
+      this.lblTTele.Size = new System.Drawing.Size(80, 16);
       this.lblTTele.TabIndex = 11;
       this.lblTTele.Text = "Telefon:";
       this.lblTTele.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -215,9 +215,9 @@ namespace TalmeTor
       // 
       this.lblTEmail.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
       this.lblTEmail.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(64)))));
-      this.lblTEmail.Location = new System.Drawing.Point(274, 76);
+      this.lblTEmail.Location = new System.Drawing.Point(274, 75);
       this.lblTEmail.Name = "lblTEmail";
-      this.lblTEmail.Size = new System.Drawing.Size(80, 13);
+      this.lblTEmail.Size = new System.Drawing.Size(80, 16);
       this.lblTEmail.TabIndex = 13;
       this.lblTEmail.Text = "E-Mail:";
       this.lblTEmail.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -234,9 +234,9 @@ namespace TalmeTor
       // 
       this.lblTAuftNr.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
       this.lblTAuftNr.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(64)))));
-      this.lblTAuftNr.Location = new System.Drawing.Point(274, 102);
+      this.lblTAuftNr.Location = new System.Drawing.Point(274, 101);
       this.lblTAuftNr.Name = "lblTAuftNr";
-      this.lblTAuftNr.Size = new System.Drawing.Size(80, 13);
+      this.lblTAuftNr.Size = new System.Drawing.Size(80, 16);
       this.lblTAuftNr.TabIndex = 15;
       this.lblTAuftNr.Text = "Auftrag-Nr.:";
       this.lblTAuftNr.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
