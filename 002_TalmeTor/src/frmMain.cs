@@ -778,7 +778,7 @@ namespace TalmeTor
                         {
                             // Only the first line is read; an empty file gives null, and the
                             // Replace below then throws into the catch.
-                            using (Stream data = webCl.OpenRead("https://versand.example/Installs/currentVer.txt"))
+                            using (Stream data = webCl.OpenRead(cfG.GetValue("main", "updateAddress", "https://versand.example/Installs/") + "currentVer.txt"))
                             using (StreamReader newNumber = new StreamReader(data))
                             {
                                 asModule.newVersion = newNumber.ReadLine();
