@@ -7,9 +7,6 @@ using System.Threading;
 using TalmeTor;
 using Xunit;
 
-// This test and the updater's tests put files of the same names into the temp folder.
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
-
 namespace Tests
 {
     // T21: frmFileDown against an update folder served on 127.0.0.1 by a listener of the test.
