@@ -15,7 +15,8 @@ namespace Tests
         [Fact]
         public void NewerVersionDownloadsTheUpdateFiles_CurrentVersionDownloadsNothing()
         {
-            string[] files = { "ALTADEX Versandsoftware NET.exe", "export.exe", "garlevikInputBox.dll", "ShippingOrder.pdf", "ShippingOrderIm.pdf", "SyraLio.exe" };
+            string[] files = { "ALTADEX Versandsoftware NET.exe", "export.exe", "garlevikInputBox.dll", "ShippingOrder.pdf", "ShippingOrderIm.pdf", "SyraLio.exe",
+                "System.Resources.Extensions.dll", "System.Memory.dll", "System.Buffers.dll", "System.Numerics.Vectors.dll", "System.Runtime.CompilerServices.Unsafe.dll" };
             foreach (string f in files) File.Delete(Path.Combine(Path.GetTempPath(), f));
 
             TcpListener free = new TcpListener(IPAddress.Loopback, 0);

@@ -10,8 +10,10 @@ namespace TalmeTor
 {
   public partial class frmFileDown : Form
   {
-    // The files the updater (SyraLio) copies from the temp folder, and the updater itself.
-    private static readonly string[] updateFiles = { "ALTADEX Versandsoftware NET.exe", "export.exe", "garlevikInputBox.dll", "ShippingOrder.pdf", "ShippingOrderIm.pdf", "SyraLio.exe" };
+    // The files the updater (SyraLio) copies from the temp folder, and the updater itself with the
+    // libraries its preserialized resources need beside it.
+    private static readonly string[] updateFiles = { "ALTADEX Versandsoftware NET.exe", "export.exe", "garlevikInputBox.dll", "ShippingOrder.pdf", "ShippingOrderIm.pdf", "SyraLio.exe",
+      "System.Resources.Extensions.dll", "System.Memory.dll", "System.Buffers.dll", "System.Numerics.Vectors.dll", "System.Runtime.CompilerServices.Unsafe.dll" };
     // The folder currentVer.txt and the update files sit in (setting "updateAddress" in section "main").
     private string updateAddress;
     System.Windows.Forms.DialogResult theMessage;
@@ -91,6 +93,8 @@ namespace TalmeTor
         Process.Start( updater );
       asModule.thereisNewVer = true;
       Application.Exit();
+      // Under Mono the quit message of Application.Exit ends only this dialog's loop, not the program.
+      Environment.Exit( 0 );
     }
 
     private void btnClose_Click( object sender, EventArgs e )
