@@ -18,7 +18,9 @@ namespace Tests
             install.Sql("INSERT INTO versandauftrag (numero, fecha) VALUES (5, '" + DateTime.Today.AddDays(-90).ToString("yyyy-MM-dd 00:00:00") + "');"
                 + "INSERT INTO versandauftrag (numero, fecha) VALUES (7, '" + recent + "');"
                 + "INSERT INTO versandauftrag (numero, fecha) VALUES (8, '" + recent + "');"
-                + "INSERT INTO complemento (numero, frankatur) VALUES (8, 'unfrei');");
+                + "INSERT INTO complemento (numero, frankatur) VALUES (8, 'unfrei');"
+                // the order form shows the last one and reads its sender and receiver numbers
+                + "UPDATE versandauftrag SET absender=1, empfanger=1;");
 
             using (var answers = new Answers())
             using (var frm = new frmMain(new SplashScreen.SplashScreen()))

@@ -1,0 +1,64 @@
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using TalmeTor;
+using Xunit;
+
+namespace Tests
+{
+    // T2 through the order form's designer: its controls and handlers joined as frmMain uses them.
+    public class OrderFormTests
+    {
+        static T Get<T>(Form form, string name) where T : Control
+        {
+            return (T)form.Controls.Find(name, true)[0];
+        }
+
+        // First order: Auftrag › Neuer Auftrag Export, a receiver typed in, "Dokumente" (whose
+        // handler fills the first parcel line) and a weight, then Speichern; "Ja" stores the new
+        // receiver, and the order lands in versandauftrag, complemento and envio.
+        [Fact]
+        public void NewExportOrderIsSavedBySpeichern()
+        {
+            var install = new Install002();
+            install.SetSetting("InternetSettings", "setupAlready", "yes");
+            install.Sql("INSERT INTO absender (firma, kontakname, ort, land) VALUES ('Acme GmbH', 'Max Muster', 'Berlin', 'Deutschland')");
+
+            using (var answers = new Answers(DialogResult.Yes))
+            using (var frm = new frmMain(new SplashScreen.SplashScreen()))
+            {
+                Module1.mainPath = install.Folder;
+                Module1.mainDBPath = install.Folder;
+                Module1.isRegistered = "yes";
+                Module1.firstReceiverReady = "no";
+                Module1.firstOrderReady = "no";
+                Module1.upOnStart = 0;
+                frm.Show();
+                ((ToolStripMenuItem)typeof(frmMain).GetField("mnuMainAufNew", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(frm)).PerformClick();
+                Form form = frm.MdiChildren.OfType<frmWorking>().Single();
+                Assert.Equal("Export", Get<Label>(form, "lblExpOrImp").Text);
+                Assert.Equal("Max Muster", Get<Label>(form, "lblAbsName").Text);
+
+                Get<TextBox>(form, "txtEmpFirma").Text = "Alpen AG";
+                Get<TextBox>(form, "txtEmpStrasse").Text = "Ring 5";
+                Get<TextBox>(form, "txtEmpOrt").Text = "Wien";
+                Get<TextBox>(form, "txtEmpLand").Text = "Österreich";
+                Get<RadioButton>(form, "rbtnDocs").Checked = true;
+                Get<TextBox>(form, "txtAnz_0").Text = "1";
+                Get<TextBox>(form, "txtUnitGew_0").Text = "2,5";
+                Get<TextBox>(form, "txtTotalGew_0").Text = "2,5";
+                Get<CheckBox>(form, "chkAGB").Checked = true;
+                Get<Button>(form, "btnSpeichern").PerformClick();
+
+                Assert.Contains("neue Empfänger", answers.Texts[0]);
+                Assert.Equal("1", Get<Label>(form, "lblAuftragNr").Text);
+            }
+            Assert.Equal("Alpen AG", install.Sql("SELECT empfangername FROM versandauftrag WHERE numero=1 AND imexp='E' AND absendername='Acme GmbH'"));
+            Assert.Equal("Wien", install.Sql("SELECT ort FROM empfanger WHERE nrempfanger=(SELECT empfanger FROM versandauftrag WHERE numero=1)"));
+            Assert.Equal("Nein", install.Sql("SELECT gefahrgut FROM complemento WHERE numero=1"));
+            Assert.Equal("Envelope|Dokumente|2.5", install.Sql("SELECT artverp || '|' || waren || '|' || gewkg FROM envio WHERE numero=1 AND pos=1 AND anz=1"));
+            Assert.Equal("1", install.Setting("main", "LastSuccessfull"));
+            Assert.Equal("1", install.Setting("Orders", "countOrder"));
+        }
+    }
+}
