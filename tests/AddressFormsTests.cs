@@ -1,10 +1,6 @@
-using System;
-using System.Data;
-using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
-using garlevikConfigFile;
-using Mono.Data.Sqlite;
 using TalmeTor;
 using Xunit;
 
@@ -12,124 +8,86 @@ namespace Tests
 {
   // T16, T17, T20: the sender, pickup-address and internet-settings windows, each on a copy of
   // the shipped (first-run) database and settings.
-  [Collection( "asModule" )]
   public class AddressFormsTests
   {
-    readonly string dir;
+    readonly Install002 install = new Install002();
 
-    public AddressFormsTests()
-    {
-      string from = AppDomain.CurrentDomain.BaseDirectory;
-      dir = Path.Combine( Path.GetTempPath(), "addr" + Guid.NewGuid().ToString( "N" ) );
-      Directory.CreateDirectory( dir );
-      File.Copy( Path.Combine( from, "LZL.mdb" ), Path.Combine( dir, "LZL.mdb" ) );
-      File.Copy( Path.Combine( from, "mainSetting.cfg" ), Path.Combine( dir, "mainSetting.cfg" ) );
-      Module1.mainPath = Module1.mainDBPath = dir;
-      Module1.configFile = Path.Combine( dir, "mainSetting.cfg" );
-      Module1.sCnn = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + Path.Combine( dir, "LZL.mdb" );
-    }
+    static Control Get( Form form, string name ) => form.Controls.Find( name, true )[0];
 
-    static Control Find( Form frm, string name ) => frm.Controls.Find( name, true )[0];
-
-    static void Enter( Form frm, params string[] boxAndText )
+    static void Fill( Form form, params string[] boxAndText )
     {
       for ( int i = 0; i < boxAndText.Length; i += 2 )
-        Find( frm, boxAndText[i] ).Text = boxAndText[i + 1];
+        Get( form, boxAndText[i] ).Text = boxAndText[i + 1];
     }
 
-    static void Click( Form frm, string button ) => ( (Button)Find( frm, button ) ).PerformClick();
+    static void Click( Form form, string name ) => ( (Button)Get( form, name ) ).PerformClick();
 
-    static string Texts( Control c ) => c.Text + " " + string.Concat( c.Controls.Cast<Control>().Select( Texts ) );
-
-    // Reads the database file straight through SQLite, not through the program's OleDb stand-in.
-    DataTable Rows( string table, string firma )
-    {
-      using ( var con = new SqliteConnection( "Data Source=" + Path.Combine( dir, "LZL.mdb" ) ) )
-      {
-        con.Open();
-        var cmd = new SqliteCommand( "SELECT * FROM " + table + " WHERE firma = @f", con );
-        cmd.Parameters.AddWithValue( "@f", firma );
-        var dt = new DataTable();
-        dt.Load( cmd.ExecuteReader() );
-        return dt;
-      }
-    }
-
-    static string Cfg( string section, string key ) => new ConfigXml( Module1.configFile, true ).GetValue( section, key );
-
+    // First start: the window opens for a new sender; a missing Ort is refused with its message,
+    // then the first sender is stored, counted and registers the program.
     [Fact]
-    public void FirstSenderIsSavedAndRegistersTheProgram()
+    public void FirstSenderNeedsOrtThenRegisters()
     {
-      Assert.Equal( "no", Cfg( "main", "registered" ) );
-      using ( var frm = new frmAbsender1() )
+      using ( var answers = new Answers() )
+      using ( var form = new frmAbsender1() )
       {
-        frm.Show();   // no sender yet: the window opens in New mode
-        Enter( frm, "txtAbsFirma", "Muster GmbH", "txtAbsStrasse", "Hauptstr. 1", "txtAbsOrt", "Berlin", "txtAbsLand", "Deutschland", "txtAbsFax", "030-2" );
-        Click( frm, "btnSave" );
+        form.Show();
+        Fill( form, "txtAbsFirma", "Muster GmbH", "txtAbsStrasse", "Hauptstr. 1", "txtAbsLand", "Deutschland", "txtAbsFax", "030-2" );
+        Click( form, "btnSave" );
+        Assert.Contains( "ORT", Assert.Single( answers.Texts ) );
+        Assert.Equal( 0L, install.Sql( "SELECT COUNT(*) FROM absender" ) );
+        Assert.Equal( "no", install.Setting( "main", "registered" ) );
+
+        Fill( form, "txtAbsOrt", "Berlin" );
+        Click( form, "btnSave" );
       }
-      DataTable dt = Rows( "absender", "Muster GmbH" );
-      Assert.Equal( "030-2", dt.Rows.Cast<DataRow>().Single()["fax"] );
-      Assert.Equal( "yes", Cfg( "main", "registered" ) );
-      Assert.Equal( "1", Cfg( "sender", "countSender" ) );
+      Assert.Equal( "030-2", install.Sql( "SELECT fax FROM absender WHERE firma='Muster GmbH'" ) );
+      Assert.Equal( "yes", install.Setting( "main", "registered" ) );
+      Assert.Equal( "1", install.Setting( "sender", "countSender" ) );
     }
 
+    // A pickup address saved in frmAbhol is offered by the order form's pickup lookup.
     [Fact]
-    public void PickupAddressIsSaved()
+    public void PickupAddressIsFoundByTheOrderForm()
     {
-      using ( var frm = new frmAbhol() )
+      using ( var form = new frmAbhol() )
       {
-        frm.Show();
-        Enter( frm, "txtAbsFirma", "Lager Nord", "txtAbsStrasse", "Hafenweg 5", "txtAbsOrt", "Hamburg", "txtAbsLand", "Deutschland" );
-        Click( frm, "btnSave" );
+        form.Show();
+        Fill( form, "txtAbsFirma", "Lager Nord", "txtAbsStrasse", "Hafenweg 5", "txtAbsOrt", "Hamburg", "txtAbsLand", "Deutschland" );
+        Click( form, "btnSave" );
       }
-      Assert.Equal( "Hamburg", Rows( "abhol", "Lager Nord" ).Rows[0]["ort"] );
+      Assert.Equal( "Hamburg", install.Sql( "SELECT ort FROM abhol WHERE firma='Lager Nord'" ) );
+
+      // The order form on a new order after the first receiver, pickup field entered: a typed
+      // key loads the table, the text then picks the rows.
+      Module1.firstReceiverReady = "yes";
+      Module1.newOrChangeM = 1;
+      Module1.startSearchAbh = 1;
+      Module1.abhFoundM = 1;
+      using ( var order = new frmWorking() )
+      {
+        typeof( frmWorking ).GetMethod( "txtAbhFirma_KeyPress", BindingFlags.NonPublic | BindingFlags.Instance ).Invoke( order, new object[] { null, new KeyPressEventArgs( 'L' ) } );
+        Get( order, "txtAbhFirma" ).Text = "Lag";
+        Assert.Equal( "Lager Nord", ( (ListView)Get( order, "listViewEmpFound" ) ).Items.Cast<ListViewItem>().Single().Text );
+      }
     }
 
-    [Fact]
-    public void EmptyRequiredFieldIsRefusedWithTheWindowsMessage()
-    {
-      string said = "";
-      using ( var frm = new frmAbsender1() )
-      {
-        frm.Show();
-        Enter( frm, "txtAbsFirma", "Ohne Ort", "txtAbsStrasse", "Weg 1", "txtAbsLand", "Deutschland" );
-        // The message is modal: a timer reads and closes it.
-        var t = new Timer { Interval = 300 };
-        t.Tick += ( s, e ) =>
-        {
-          Form box = Application.OpenForms.Cast<Form>().FirstOrDefault( f => f != frm );
-          if ( box == null ) return;
-          t.Stop();
-          said = Texts( box );
-          box.Close();
-        };
-        t.Start();
-        Click( frm, "btnSave" );
-        t.Stop();
-      }
-      Assert.Contains( "Fehlende Information", said );
-      Assert.Contains( "ORT", said );
-      Assert.Empty( Rows( "absender", "Ohne Ort" ).Rows );
-      Assert.Equal( "no", Cfg( "main", "registered" ) );
-    }
-
+    // Saved settings are in mainSetting.cfg and in Module1 at once, with setupAlready yes.
     [Fact]
     public void SettingsAreSavedAndUsedAtOnce()
     {
-      using ( var frm = new frmInternetSettings() )
+      using ( var form = new frmInternetSettings() )
       {
-        frm.Show();
-        ( (RadioButton)Find( frm, "rBtnProxy" ) ).Checked = true;
-        ( (RadioButton)Find( frm, "rBtnSmtp" ) ).Checked = true;
-        ( (CheckBox)Find( frm, "chkSSL" ) ).Checked = true;
-        Enter( frm, "txtProxy", "127.0.0.1", "txtProxyPort", "3128", "txtSmtp", "127.0.0.1", "txtSmtpPort", "2525", "txtSmtpUser", "u", "txtSmtpPass", "p" );
-        Click( frm, "btnSave" );
+        form.Show();
+        ( (RadioButton)Get( form, "rBtnProxy" ) ).Checked = true;
+        ( (RadioButton)Get( form, "rBtnSmtp" ) ).Checked = true;
+        ( (CheckBox)Get( form, "chkSSL" ) ).Checked = true;
+        Fill( form, "txtProxy", "127.0.0.1", "txtProxyPort", "3128", "txtSmtp", "127.0.0.1", "txtSmtpPort", "2525", "txtSmtpUser", "u", "txtSmtpPass", "p" );
+        Click( form, "btnSave" );
       }
-      Assert.Equal( "yes", Cfg( "InternetSettings", "setupAlready" ) );
-      Assert.Equal( new[] { "2", "127.0.0.1", "3128", "127.0.0.1", "2525", "u", "p", "yes", "0" },
-        new[] { "direct", "theProxy", "proxyPort", "theSmtp", "theSmtpPort", "theSmtpUser", "theSmtpPass", "withSSL", "sendingEmail" }.Select( k => Cfg( "InternetSettings", k ) ) );
-      Assert.Equal( new[] { "2", "127.0.0.1", "3128", "127.0.0.1", "2525", "u", "p", "yes", "0", "yes" },
-        new[] { Module1.ohneInternet, Module1.myProxy, Module1.myProxyPort, Module1.mySmtp, Module1.mySmtpPort, Module1.mySmtpUser, Module1.mySmtpPass, Module1.mySSL, Module1.emailLauncher, Module1.interSetupAlerady } );
+      string[] saved = { "2", "127.0.0.1", "3128", "127.0.0.1", "2525", "u", "p", "yes", "0", "yes" };
+      Assert.Equal( saved, new[] { "direct", "theProxy", "proxyPort", "theSmtp", "theSmtpPort", "theSmtpUser", "theSmtpPass", "withSSL", "sendingEmail", "setupAlready" }
+        .Select( k => install.Setting( "InternetSettings", k ) ) );
+      Assert.Equal( saved, new[] { Module1.ohneInternet, Module1.myProxy, Module1.myProxyPort, Module1.mySmtp, Module1.mySmtpPort, Module1.mySmtpUser, Module1.mySmtpPass, Module1.mySSL, Module1.emailLauncher, Module1.interSetupAlerady } );
     }
   }
 }
