@@ -230,13 +230,13 @@ namespace TalmeTor
       // btnClose
       // 
       this.btnClose.Font = new System.Drawing.Font("Tahoma", 6.75F, System.Drawing.FontStyle.Bold);
-      this.btnClose.Location = new System.Drawing.Point(410, 9);
+      this.btnClose.Location = new System.Drawing.Point(405, 8);
       this.btnClose.Margin = new System.Windows.Forms.Padding(2);
       this.btnClose.Name = "btnClose";
-      this.btnClose.Size = new System.Drawing.Size(17, 17);
+      this.btnClose.Size = new System.Drawing.Size(22, 22);
       this.btnClose.TabIndex = 0;
       this.btnClose.Text = "x";
-      this.btnClose.TextAlign = System.Drawing.ContentAlignment.TopCenter;
+      this.btnClose.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
       this.btnClose.UseVisualStyleBackColor = true;
       this.btnClose.Click += new System.EventHandler(this.btnClose_Click);
       // 

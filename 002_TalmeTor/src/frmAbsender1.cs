@@ -310,6 +310,8 @@ namespace TalmeTor
       // Enter jumps from box to box; in the last one it moves the focus to Save and does not save.
       if ( e.KeyCode != Keys.Return )
         return;
+      // The key goes no further, so it adds no line break to Strasse.
+      e.SuppressKeyPress = true;
       if ( sender == this.txtAbsEmail )
         btnSave.Focus();
       else
