@@ -56,6 +56,9 @@ namespace Tests
     sealed class Answers : IDisposable
     {
         public readonly List<string> Texts = new List<string>();
+        // an input box (InputBoxPlus) gets this option (0 the first) and text before its OK
+        public int Option;
+        public string Input;
         readonly Timer timer = new Timer { Interval = 50 };
 
         public Answers(params DialogResult[] results)
@@ -66,6 +69,11 @@ namespace Tests
                     if (f.Modal)
                     {
                         Texts.Add(string.Join(" ", f.Controls.OfType<Label>().Select(l => l.Text)));
+                        if (Input != null && f.Controls.OfType<TextBox>().Any())
+                        {
+                            f.Controls.OfType<RadioButton>().ElementAt(Option).Checked = true;
+                            f.Controls.OfType<TextBox>().Single().Text = Input;
+                        }
                         f.DialogResult = Texts.Count <= results.Length ? results[Texts.Count - 1] : DialogResult.OK;
                         return;
                     }

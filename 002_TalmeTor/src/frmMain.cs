@@ -2208,6 +2208,8 @@ namespace TalmeTor
                     myFrm.complementSelectionRecords(asModule.sSqlMain);
                     asModule.newOrChangeM = 0;
                     asModule.isDeleting = false;
+                    // the row now in the deleted one's place, with its own parcels
+                    myFrm.ifCancelPressed();
                     myFrm.grpEmpFound.Visible = false;
                 }
             }

@@ -1,0 +1,171 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using TalmeTor;
+using Xunit;
+
+namespace Tests
+{
+    // T5, T6, T7/T9, T13, T23 through frmMain's menu items and the order form's buttons, on an
+    // install with three orders: 1 and 2 of last week, 3 of today.
+    public class OrderJobsTests
+    {
+        readonly Install002 install = new Install002();
+        static readonly string today = DateTime.Today.ToString("yyyy-MM-dd 00:00:00");
+
+        public OrderJobsTests()
+        {
+            string before = DateTime.Today.AddDays(-5).ToString("yyyy-MM-dd 00:00:00");
+            install.SetSetting("InternetSettings", "setupAlready", "yes");
+            install.SetSetting("Orders", "countOrder", "3");
+            install.SetSetting("main", "LastSuccessfull", "3");
+            install.Sql("INSERT INTO absender (firma, kontakname) VALUES ('Absender AG', 'Hans');"
+                + "INSERT INTO empfanger (firma, strasse, ort, land) VALUES ('Alpha SARL', 'Rue 1', 'Paris', 'Frankreich');"
+                + "INSERT INTO empfanger (firma, strasse, ort, land) VALUES ('Beta Ltd', 'Road 2', 'London', 'England');"
+                + Order(1, before, 2, "Alpha SARL", "Bücher") + Order(2, before, 3, "Beta Ltd", "Maschine")
+                + Order(3, today, 2, "Alpha SARL", "Ersatzteile"));
+        }
+
+        // an order as saving one writes it: versandauftrag, complemento and one parcel in envio
+        static string Order(int nr, string date, int receiver, string name, string goods)
+        {
+            return string.Format("INSERT INTO versandauftrag (numero, fecha, storno, absender, absendername, empfanger, empfangername, abhfirma, liefirma, imexp) "
+                + "VALUES ({0}, '{1}', '0', 1, 'Absender AG', {2}, '{3}', 's.o.', 's.o.', 'E');"
+                + "INSERT INTO complemento (numero, abholzeitdatum, abholzeitvon, abholzeitbis, transportversicherung, gefahrgut) VALUES ({0}, '{1}', '10:00', '12:00', 'Nein', 'Nein');"
+                + "INSERT INTO envio VALUES ({0}, 1, 1, 'Karton', '{4}', 10, 10, 10, 1, 1);", nr, date, receiver, name, goods);
+        }
+
+        // The program started on the copy as one that has orders: the order form shows the last.
+        frmMain Start()
+        {
+            var frm = new frmMain(new SplashScreen.SplashScreen());
+            Module1.mainPath = install.Folder;
+            Module1.mainDBPath = install.Folder;
+            Module1.firstOrderReady = "yes";
+            Module1.isRegistered = "yes";
+            Module1.upOnStart = 0;
+            Module1.newOrChangeM = 0;
+            Module1.normalClosing = false;
+            frm.Show();
+            return frm;
+        }
+
+        static Form Orders(frmMain frm) { return frm.MdiChildren.OfType<frmWorking>().Single(); }
+
+        static void Menu(frmMain frm, string item)
+        {
+            ((ToolStripItem)typeof(frmMain).GetField(item, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(frm)).PerformClick();
+        }
+
+        static Control Get(Form form, string name) { return form.Controls.Find(name, true)[0]; }
+
+        static void Click(Form form, string button) { ((Button)Get(form, button)).PerformClick(); }
+
+        // T5: first, next, previous, last; Aktualisieren brings in an order saved since.
+        [Fact]
+        public void BrowseAndReload()
+        {
+            using (new Answers())
+            using (frmMain frm = Start())
+            {
+                Form orders = Orders(frm);
+                Assert.Equal("3", Get(orders, "lblAuftragNr").Text);
+                Click(orders, "btnFirst");
+                Assert.Equal("1", Get(orders, "lblAuftragNr").Text);
+                Click(orders, "btnNext");
+                Assert.Equal("Beta Ltd", Get(orders, "txtEmpFirma").Text);
+                Assert.Equal("Maschine", Get(orders, "txtBez_0").Text);
+                Click(orders, "btnPrev");
+                Assert.Equal("Bücher", Get(orders, "txtBez_0").Text);
+                Click(orders, "btnLast");
+                Assert.Equal("3", Get(orders, "lblAuftragNr").Text);
+
+                install.Sql(Order(4, today, 3, "Beta Ltd", "Werkzeug"));
+                Menu(frm, "tbarUpdate");
+                Assert.Equal("4", Get(orders, "lblAuftragNr").Text);
+            }
+        }
+
+        // T6: Auftrag suchen by receiver keeps only the orders whose receiver starts with the
+        // text; an empty text gets its message.
+        [Fact]
+        public void SearchByReceiverPrefix()
+        {
+            using (var answers = new Answers { Option = 1, Input = "be" })
+            using (frmMain frm = Start())
+            {
+                Form orders = Orders(frm);
+                Menu(frm, "mnuMainAufSearch");
+                Assert.Equal("2", Get(orders, "lblAuftragNr").Text);
+                Click(orders, "btnNext");
+                Assert.Equal("2", Get(orders, "lblAuftragNr").Text);
+
+                answers.Input = "";
+                Menu(frm, "mnuMainAufSearch");
+                Assert.Contains("Kein Suchkriteerium", answers.Texts.Last());
+            }
+        }
+
+        // T7 and T9: today's order is changed and saved (the send dialog after it is closed), one
+        // of last week may not be changed; order 2 is deleted from all three tables and the form
+        // shows the order now in its place with that order's parcel.
+        [Fact]
+        public void ChangeTodaysOrderThenDeleteAnother()
+        {
+            using (var answers = new Answers(DialogResult.OK, DialogResult.OK, DialogResult.Yes))
+            using (frmMain frm = Start())
+            {
+                Form orders = Orders(frm);
+                Menu(frm, "mnuMainAufModify");
+                Get(orders, "txtLieName").Text = "Max Lieferant";
+                Get(orders, "txtInstr").Text = "Bitte klingeln";
+                Click(orders, "btnSpeichern");
+                Assert.Single(answers.Texts);
+
+                Click(orders, "btnFirst");
+                Menu(frm, "mnuMainAufModify");
+                Assert.Contains("NUR Aufträge, die heute", answers.Texts[1]);
+
+                Click(orders, "btnNext");
+                Menu(frm, "mnuMainAufDelete");
+                Assert.Contains("löschen", answers.Texts[2]);
+                Assert.Equal("3", Get(orders, "lblAuftragNr").Text);
+                Assert.Equal("Ersatzteile", Get(orders, "txtBez_0").Text);
+            }
+            Assert.Equal("Max Lieferant", install.Sql("SELECT liekontakname FROM versandauftrag WHERE numero=3"));
+            Assert.Equal("Bitte klingeln", install.Sql("SELECT instruktion FROM complemento WHERE numero=3"));
+            Assert.Equal(0L, install.Sql("SELECT (SELECT COUNT(*) FROM versandauftrag WHERE numero=2) + (SELECT COUNT(*) FROM complemento WHERE numero=2) + (SELECT COUNT(*) FROM envio WHERE numero=2)"));
+            Assert.Equal(2L, install.Sql("SELECT COUNT(*) FROM envio"));
+            // one up for the save, one down for the delete
+            Assert.Equal("3", install.Setting("Orders", "countOrder"));
+        }
+
+        // T13: Frachtbrief-Nr. eingeben (F5) stores the number in capitals with the courier picked,
+        // UPS the second, for the order shown.
+        [Fact]
+        public void TrackingNumberWithCourier()
+        {
+            using (new Answers { Option = 1, Input = "1z999aa1" })
+            using (frmMain frm = Start())
+            {
+                Menu(frm, "mnuMainToolsTrackingNr");
+                Assert.Equal("1Z999AA1", Get(Orders(frm), "lblTrackingNr").Text);
+            }
+            Assert.Equal("1Z999AA1|UPS", install.Sql("SELECT trackinnr || '|' || courier FROM complemento WHERE numero=3"));
+        }
+
+        // T23: Beenden in the menu bar records a normal end.
+        [Fact]
+        public void ExitRecordsClosedState()
+        {
+            using (new Answers())
+            using (frmMain frm = Start())
+            {
+                Assert.Equal("opened", install.Setting("main", "appState"));
+                Menu(frm, "mnuExit");
+            }
+            Assert.Equal("closed", install.Setting("main", "appState"));
+        }
+    }
+}
