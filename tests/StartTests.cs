@@ -15,9 +15,11 @@ namespace Tests
             install.SetSetting("main", "appState", "opened");
             install.SetSetting("InternetSettings", "setupAlready", "yes");
             string recent = DateTime.Today.AddDays(-3).ToString("yyyy-MM-dd 00:00:00");
-            install.Sql("INSERT INTO versandauftrag (numero, fecha) VALUES (5, '" + DateTime.Today.AddDays(-90).ToString("yyyy-MM-dd 00:00:00") + "');"
-                + "INSERT INTO versandauftrag (numero, fecha) VALUES (7, '" + recent + "');"
-                + "INSERT INTO versandauftrag (numero, fecha) VALUES (8, '" + recent + "');"
+            string order = "INSERT INTO versandauftrag (numero, fecha, storno, absender, empfanger, imexp) VALUES ";
+            install.Sql("INSERT INTO absender (firma, strasse, ort, land) VALUES ('Versender GmbH', 'Weg 1', 'Köln', 'Deutschland');"
+                + order + "(5, '" + DateTime.Today.AddDays(-90).ToString("yyyy-MM-dd 00:00:00") + "', '0', 1, 1, 'E');"
+                + order + "(7, '" + recent + "', '0', 1, 1, 'E');"
+                + order + "(8, '" + recent + "', '0', 1, 1, 'E');"
                 + "INSERT INTO complemento (numero, frankatur) VALUES (8, 'unfrei');");
 
             using (var answers = new Answers())
