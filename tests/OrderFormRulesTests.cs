@@ -44,6 +44,7 @@ namespace Tests
                 Assert.Contains("Ein ungültiges Datum", answers.Texts[1]);
                 Assert.Equal(tomorrow, frm.txtAbhoDate.Text);
             }
+            Module1.newOrChangeM = 0;
         }
 
         // Pickup times: short and dotted input becomes HH:mm, the end follows two hours later, an

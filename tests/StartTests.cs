@@ -32,6 +32,7 @@ namespace Tests
                 Module1.firstOrderReady = "yes";
                 Module1.isRegistered = "yes";
                 Module1.upOnStart = 0;
+                Module1.newOrChangeM = 0;
                 frm.Show();
                 Assert.Contains("nicht ordnungsgemäß gesschlossen", Assert.Single(answers.Texts));
             }
