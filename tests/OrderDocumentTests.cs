@@ -4,6 +4,7 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
+using System.Reflection;
 using System.Text;
 using System.Threading;
 using System.Windows.Forms;
@@ -12,7 +13,8 @@ using Xunit;
 
 namespace Tests
 {
-    // T4 and T10: the order PDF from the template, sending it by SMTP, and the "only saved" branch.
+    // T4 and T10: the order PDF from the template, sending it by SMTP, the "only saved" branch,
+    // and the cancellation notice.
     public class OrderDocumentTests
     {
         // A new export order saved and sent by SMTP: Orders\auft-17.pdf carries the number, the
@@ -22,15 +24,15 @@ namespace Tests
         {
             using (SmtpReceiver rx = new SmtpReceiver())
             {
-                SetUp("yes", rx.Port);
-                List<string> boxes = Answering(() => RunSenden(false));
+                Install002 install = SetUp("yes", rx.Port);
+                List<string> boxes = RunSenden();
 
-                string pdf = PdfText(Path.Combine(Module1.mainPath, "Orders", "auft-17.pdf"));
+                string pdf = PdfText(Path.Combine(install.Folder, "Orders", "auft-17.pdf"));
                 Assert.Contains("[Auftrag-Nr.: 17]", pdf);
                 Assert.Contains("Empfänger GmbH", pdf);
                 Assert.Contains("Ersatzteile", pdf);
-                Assert.Contains(boxes, b => b.Contains("erfolgreich gesendet"));
-                string mail = rx.Messages.Single();
+                Assert.Contains("erfolgreich gesendet", Assert.Single(boxes));
+                string mail = Assert.Single(rx.Messages);
                 Assert.Contains("To: info@carrier.example", mail);
                 Assert.Contains("filename=auft-17.pdf", mail);
             }
@@ -42,28 +44,58 @@ namespace Tests
         {
             using (SmtpReceiver rx = new SmtpReceiver())
             {
-                SetUp("no", rx.Port);
-                List<string> boxes = Answering(() => RunSenden(false));
+                Install002 install = SetUp("no", rx.Port);
+                List<string> boxes = RunSenden();
 
-                Assert.True(File.Exists(Path.Combine(Module1.mainPath, "Orders", "auft-17.pdf")));
-                Assert.Contains(boxes, b => b.Contains("noch nicht konfiguriert"));
+                Assert.True(File.Exists(Path.Combine(install.Folder, "Orders", "auft-17.pdf")));
+                Assert.Contains("noch nicht konfiguriert", Assert.Single(boxes));
                 Assert.Empty(rx.Messages);
             }
         }
 
-        // a program folder with the templates and the settings the send dialog reads
-        static void SetUp(string setupAlready, int smtpPort)
+        // Storno of today's order: storno is set in the database and the notice goes out by SMTP.
+        [Fact]
+        public void T10_CancelTodaysOrderSetsStornoAndSendsNotice()
         {
-            string dir = Path.Combine(Path.GetTempPath(), "order-" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(Path.Combine(dir, "Orders"));
-            Directory.CreateDirectory(Path.Combine(dir, "Templates"));
+            using (SmtpReceiver rx = new SmtpReceiver())
+            {
+                Install002 install = SetUp("yes", rx.Port);
+                foreach (string[] kv in new[] { new[] { "setupAlready", "yes" }, new[] { "theSmtp", "127.0.0.1" }, new[] { "theSmtpPort", rx.Port.ToString() } })
+                    install.SetSetting("InternetSettings", kv[0], kv[1]);
+                install.Sql("INSERT INTO absender (firma, email) VALUES ('Absender AG', 'kunde@example.org');"
+                    + "INSERT INTO empfanger (firma, ort, land) VALUES ('Empfänger GmbH', 'Lyon', 'Frankreich');"
+                    + "INSERT INTO versandauftrag (numero, fecha, storno, absender, empfanger, imexp) VALUES (17, '" + DateTime.Today.ToString("yyyy-MM-dd 00:00:00") + "', '0', 1, 2, 'E');"
+                    + "INSERT INTO complemento (numero, frankatur) VALUES (17, 'frei Haus');"
+                    + "INSERT INTO envio (numero, pos, anz, artverp, waren, lcm, bcm, hcm, gewuni, gewkg) VALUES (17, 1, 2, 'Karton', 'Ersatzteile', 40, 30, 20, 6.25, 12.5);");
+                List<string> boxes;
+                using (Answers answers = new Answers(DialogResult.Yes))
+                using (frmMain frm = new frmMain(new SplashScreen.SplashScreen()))
+                {
+                    Module1.mainPath = install.Folder;
+                    Module1.mainDBPath = install.Folder;
+                    Module1.firstOrderReady = "yes";
+                    Module1.isRegistered = "yes";
+                    Module1.upOnStart = 0;
+                    frm.Show();
+                    typeof(frmMain).GetMethod("tbarCancel_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(frm, new object[] { null, null });
+                    boxes = answers.Texts;
+                }
+                Assert.Equal("1", install.Sql("SELECT storno FROM versandauftrag WHERE numero=17"));
+                Assert.Contains("erfolgreich gesendet", boxes.Last());
+                string mail = Assert.Single(rx.Messages);
+                Assert.Contains("STORNO!!", mail);
+                Assert.Contains("17", mail.Substring(mail.IndexOf("Auftragsnummer")));
+            }
+        }
+
+        // the shipped settings and database with the templates, SMTP pointed at the listener
+        static Install002 SetUp(string setupAlready, int smtpPort)
+        {
+            Install002 install = new Install002();
+            Directory.CreateDirectory(Path.Combine(install.Folder, "Orders"));
+            Directory.CreateDirectory(Path.Combine(install.Folder, "Templates"));
             foreach (string f in Directory.GetFiles(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Templates")))
-                File.Copy(f, Path.Combine(dir, "Templates", Path.GetFileName(f)));
-            garlevikConfigFile.ConfigXml cfg = new garlevikConfigFile.ConfigXml(Path.Combine(dir, "mainSetting.cfg"), true);
-            cfg.SetValue("InternetSettings", "direct", "0");
-            cfg.SetValue("Orders", "path", dir + "\\Orders");
-            cfg.Save();
-            Module1.mainPath = dir;
+                File.Copy(f, Path.Combine(install.Folder, "Templates", Path.GetFileName(f)));
             Module1.interSetupAlerady = setupAlready;
             Module1.emailLauncher = "0";
             Module1.mySmtp = "127.0.0.1";
@@ -71,52 +103,30 @@ namespace Tests
             Module1.mySmtpUser = "";
             Module1.mySmtpPass = "";
             Module1.mySSL = "no";
-            Module1.readyToSendAs = 1;
-            Module1.newOrChangeM = 1;
+            Module1.newOrChangeM = 0;
+            return install;
         }
 
-        // frmSenden as frmMain opens it after saving order 17, then Weiter
-        static void RunSenden(bool onlySave)
+        // frmSenden as frmMain opens it after saving order 17, then Weiter with "per E-Mail"
+        static List<string> RunSenden()
         {
             object[] v = Enumerable.Repeat((object)"", 96).ToArray();
             v[0] = "Export"; v[1] = "17"; v[2] = "Absender AG"; v[10] = "kunde@example.org";
             v[11] = "Empfänger GmbH"; v[16] = "Lyon"; v[17] = "Frankreich";
             v[36] = "1"; v[41] = "2"; v[46] = "Karton"; v[51] = "Ersatzteile"; v[76] = "12,5";
-            frmSenden frm = (frmSenden)Activator.CreateInstance(typeof(frmSenden), v);
-            frm.Show();
-            ((RadioButton)frm.Controls.Find(onlySave ? "rbtnOnlySave" : "rbtnEmail", true)[0]).Checked = true;
-            ((Button)frm.Controls.Find("btnContinue", true)[0]).PerformClick();
-            if (!frm.IsDisposed) frm.Close();
-        }
-
-        // Runs act while a timer answers every modal box with "Ja"/"OK" and keeps its texts.
-        internal static List<string> Answering(Action act)
-        {
-            List<string> seen = new List<string>();
-            System.Windows.Forms.Timer t = new System.Windows.Forms.Timer { Interval = 200 };
-            t.Tick += (s, e) =>
+            Module1.readyToSendAs = 1;
+            Module1.newOrChangeM = 1;
+            using (Answers answers = new Answers())
+            using (frmSenden frm = (frmSenden)Activator.CreateInstance(typeof(frmSenden), v))
             {
-                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
-                {
-                    List<Control> all = new List<Control>();
-                    Collect(f, all);
-                    seen.Add(f.Text + "\n" + string.Join("\n", all.Select(c => c.Text)));
-                    Button yes = all.OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == "Ja" || b.Text.Replace("&", "") == "OK");
-                    if (yes != null) yes.PerformClick(); else f.Close();
-                }
-            };
-            t.Start();
-            try { act(); } finally { t.Stop(); t.Dispose(); }
-            return seen;
-        }
-
-        static void Collect(Control c, List<Control> all)
-        {
-            foreach (Control x in c.Controls) { all.Add(x); Collect(x, all); }
+                frm.Show();
+                ((Button)frm.Controls.Find("btnContinue", true)[0]).PerformClick();
+                return answers.Texts;
+            }
         }
 
         // the text the flattened fields left in the PDF's content streams
-        internal static string PdfText(string file)
+        static string PdfText(string file)
         {
             iTextSharp.text.pdf.PdfReader r = new iTextSharp.text.pdf.PdfReader(file);
             StringBuilder sb = new StringBuilder();
