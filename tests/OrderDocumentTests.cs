@@ -17,14 +17,16 @@ namespace Tests
     // and the cancellation notice.
     public class OrderDocumentTests
     {
-        // A new export order saved and sent by SMTP: Orders\auft-17.pdf carries the number, the
-        // receiver and the parcel line, and the listener gets the mail with the PDF attached.
+        // A new export order saved and sent by SMTP, then sent again (Auftrag senden): Orders\auft-17.pdf
+        // carries the number, the receiver and the parcel line, and the listener gets each mail
+        // with the PDF attached.
         [Fact]
         public void T4_ExportOrderPdfIsFilledAndSentBySmtp()
         {
             using (SmtpReceiver rx = new SmtpReceiver())
             {
                 Install002 install = SetUp("yes", rx.Port);
+                RunSenden();
                 List<string> boxes = RunSenden();
 
                 string pdf = PdfText(Path.Combine(install.Folder, "Orders", "auft-17.pdf"));
@@ -32,7 +34,8 @@ namespace Tests
                 Assert.Contains("Empfänger GmbH", pdf);
                 Assert.Contains("Ersatzteile", pdf);
                 Assert.Contains("erfolgreich gesendet", Assert.Single(boxes));
-                string mail = Assert.Single(rx.Messages);
+                Assert.Equal(2, rx.Messages.Count);
+                string mail = rx.Messages[1];
                 Assert.Contains("To: info@carrier.example", mail);
                 Assert.Contains("filename=auft-17.pdf", mail);
             }

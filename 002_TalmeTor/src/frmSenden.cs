@@ -453,7 +453,8 @@ namespace TalmeTor
             // FileMode.Create overwrites an earlier PDF with the same order number. If another
             // program holds that file open, the FileStream constructor throws and nothing below
             // runs.
-            iTextSharp.text.pdf.PdfStamper stamper = new iTextSharp.text.pdf.PdfStamper(reader, new FileStream(asModule.outOrderFileName, FileMode.Create));
+            FileStream outPdf = new FileStream(asModule.outOrderFileName, FileMode.Create);
+            iTextSharp.text.pdf.PdfStamper stamper = new iTextSharp.text.pdf.PdfStamper(reader, outPdf);
             iTextSharp.text.pdf.AcroFields fields = stamper.AcroFields;
 
             // "dd MMMM yyyy" writes the month name in the current culture's language.
@@ -601,10 +602,11 @@ namespace TalmeTor
             // Flattening turns the fields into fixed page content. It must be set before Close,
             // because Close writes the output.
             stamper.FormFlattening = true;
-            // Close writes and closes the output file. It has to finish before the file is
-            // attached or passed to the mail client, or they would get an incomplete or locked
-            // file.
+            // Close writes the output; the stamper leaves the stream open, so it is closed here. It
+            // has to finish before the file is attached or passed to the mail client, or they would
+            // get an incomplete or locked file.
             stamper.Close();
+            outPdf.Close();
 
             if (rbtnOnlySave.Checked)
             {
@@ -689,7 +691,8 @@ namespace TalmeTor
                 if (asModule.readyToSendAs == 1) _frmBodyt = TackingOrder.EmailBody.TheBody("Neuer Versandauftrag!!!", "Auftragsnummer", _lblAuftragNr, "Firma", _lblAbsFirma);// it means "New" order
                 if (asModule.readyToSendAs == 2) _frmBodyt = TackingOrder.EmailBody.TheBody("Versandauftrags-Änderung!!!", "Auftragsnummer", _lblAuftragNr, "Firma", _lblAbsFirma);// it means "Changed" order
 
-                Attachment _postBox = new Attachment(asModule.outOrderFileName);
+                // read into memory, so that no open file keeps the order from being written again
+                Attachment _postBox = new Attachment(new MemoryStream(File.ReadAllBytes(asModule.outOrderFileName)), Path.GetFileName(asModule.outOrderFileName), "application/pdf");
                 string _CCFilename = asModule.outOrderFileName;
                 // Date and time are captured once, so the subject and body built later all show
                 // the same moment. "HH:mm" is 24-hour, e.g. "14:05".
