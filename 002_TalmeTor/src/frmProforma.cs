@@ -81,7 +81,9 @@ namespace TalmeTor
       Font fBold = FontFactory.GetFont( FontFactory.HELVETICA_BOLD, 10 );
 
       Document doc = new Document( PageSize.A4, 50, 50, 50, 50 );
-      PdfWriter.GetInstance( doc, new FileStream( fileName, FileMode.Create ) );
+      // the PDF package leaves the file open when the document closes: it is closed here
+      FileStream pdfFile = new FileStream( fileName, FileMode.Create );
+      PdfWriter.GetInstance( doc, pdfFile );
       doc.Open();
       doc.Add( new Paragraph( art, fTitle ) );
       doc.Add( new Paragraph( "Auftrag-Nr.: " + txtAuftNr.Text + "    Datum: " + DateTime.Now.ToString( "dd.MM.yyyy" ), fText ) );
@@ -116,6 +118,7 @@ namespace TalmeTor
       table.AddCell( cellSumme );
       doc.Add( table );
       doc.Close();
+      pdfFile.Close();
 
       return fileName;
     }
