@@ -6,6 +6,9 @@ namespace TalmeTor
 {
   public partial class frmAgb : Form
   {
+    // the text file beside the program that the window shows
+    protected string textFile = "agb.txt";
+
     //*** Constructor of the Class
     public frmAgb()
     {
@@ -15,8 +18,7 @@ namespace TalmeTor
     //*** Load event ***//
     private void frmAgb_Load( object sender, EventArgs e )
     {
-      // The text ships as agb.txt beside the program.
-      txtAgb.Lines = File.ReadAllLines( Path.Combine( Application.StartupPath, "agb.txt" ) );
+      txtAgb.Lines = File.ReadAllLines( Path.Combine( Application.StartupPath, textFile ) );
       txtAgb.Select( 0, 0 );
     }
 
