@@ -26,7 +26,8 @@ namespace Tests
         }
 
         // First start: the form opens for a new receiver; a missing street is refused with its
-        // message, then the receiver is stored and the settings marked.
+        // message, then the receiver is stored and the settings marked, and a second new receiver
+        // in the same opening is stored too.
         [Fact]
         public void FirstReceiverNeedsStreetAndMarksSettings()
         {
@@ -44,11 +45,20 @@ namespace Tests
                 Get<TextBox>(form, "txtEmpStrasse").Text = "Hauptstr. 1";
                 Click(form, "btnSave");
                 Assert.Single(answers.Texts);
+                Assert.Equal("yes", install.Setting("main", "firstReceiverAlready"));
+                Assert.Equal("yes", Module1.firstReceiverReady);
+                Click(form, "btnLast");
+                Assert.Equal("Müller GmbH", Get<TextBox>(form, "txtEmpFirma").Text);
+
+                Click(form, "btnNew");
+                Fill(form, "Beta Imports SA", "Rue 3", "Genf", "Schweiz");
+                Click(form, "btnSave");
+                Assert.Single(answers.Texts);
             }
             Assert.Equal("Berlin", install.Sql("SELECT ort FROM empfanger WHERE firma='Müller GmbH'"));
-            Assert.Equal("yes", install.Setting("main", "firstReceiverAlready"));
-            Assert.Equal("1", install.Setting("receiver", "countReceiver"));
-            Assert.Equal("yes", Module1.firstReceiverReady);
+            Assert.Equal("Genf", install.Sql("SELECT ort FROM empfanger WHERE firma='Beta Imports SA'"));
+            // the shipped import_import row counts too
+            Assert.Equal("3", install.Setting("receiver", "countReceiver"));
         }
 
         // New, search by Ort, change and delete, with the receiver count kept in mainSetting.cfg.

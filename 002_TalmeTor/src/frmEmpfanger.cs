@@ -309,7 +309,7 @@ namespace TalmeTor
         myComando.ExecuteNonQuery();
         myConexion.Close();
         // firstReceiverAlready is set to "yes" and the count to 1. The flag is then read back into
-        // asModule, so the next Load takes the adapter path.
+        // asModule, and Load runs again on the adapter path, so the next New has its table.
         mCfg = new ConfigXml( asModule.mainPath + @"\mainSetting.cfg", true );
         mCfg.SetValue( "main", "firstReceiverAlready", "yes" );
         mCfg.Save();
@@ -317,6 +317,7 @@ namespace TalmeTor
         mCfg.SetValue( "receiver", "countReceiver", "1" );
         mCfg.Save();
         asModule.firstReceiverReady = mCfg.GetValue( "main", "firstReceiverAlready" );
+        frmEmpfanger_Load( null, null );
       }
       else
       {
