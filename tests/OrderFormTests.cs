@@ -14,9 +14,10 @@ namespace Tests
             return (T)form.Controls.Find(name, true)[0];
         }
 
-        // First order: Auftrag › Neuer Auftrag Export, a receiver typed in, "Dokumente" (whose
-        // handler fills the first parcel line) and a weight, then Speichern; "Ja" stores the new
-        // receiver, and the order lands in versandauftrag, complemento and envio.
+        // First order: Auftrag › Neuer Auftrag Export, a receiver typed in and asked about once,
+        // at the change to the parcel tab ("Ja" stores it), "Dokumente" (whose handler fills the
+        // first parcel line) and a weight, then Speichern: the order lands in versandauftrag,
+        // complemento and envio. The next new order starts with an empty, locked parcel tab.
         [Fact]
         public void NewExportOrderIsSavedBySpeichern()
         {
@@ -39,10 +40,13 @@ namespace Tests
                 Assert.Equal("Export", Get<Label>(form, "lblExpOrImp").Text);
                 Assert.Equal("Max Muster", Get<Label>(form, "lblAbsName").Text);
 
+                Get<TextBox>(form, "txtEmpFirma").Focus();
                 Get<TextBox>(form, "txtEmpFirma").Text = "Alpen AG";
                 Get<TextBox>(form, "txtEmpStrasse").Text = "Ring 5";
                 Get<TextBox>(form, "txtEmpOrt").Text = "Wien";
                 Get<TextBox>(form, "txtEmpLand").Text = "Österreich";
+                Get<TabControl>(form, "tabMain").SelectTab(1);
+                Assert.Contains("neue Empfänger", Assert.Single(answers.Texts));
                 Get<RadioButton>(form, "rbtnDocs").Checked = true;
                 Get<TextBox>(form, "txtAnz_0").Text = "1";
                 Get<TextBox>(form, "txtUnitGew_0").Text = "2,5";
@@ -50,9 +54,15 @@ namespace Tests
                 Get<CheckBox>(form, "chkAGB").Checked = true;
                 Get<Button>(form, "btnSpeichern").PerformClick();
 
-                Assert.Contains("neue Empfänger", answers.Texts[0]);
+                Assert.DoesNotContain(answers.Texts.Skip(1), t => t.Contains("Empfänger"));
                 Assert.Equal("1", Get<Label>(form, "lblAuftragNr").Text);
+
+                ((ToolStripMenuItem)typeof(frmMain).GetField("mnuMainAufNew", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(frm)).PerformClick();
+                Assert.Equal("", Get<TextBox>(form, "txtAnz_0").Text);
+                Assert.False(Get<TextBox>(form, "txtAnz_0").Enabled);
             }
+            Assert.Equal(1L, install.Sql("SELECT COUNT(*) FROM empfanger WHERE firma='Alpen AG'"));
+            Assert.Equal("1", install.Setting("receiver", "countReceiver"));
             Assert.Equal("Alpen AG", install.Sql("SELECT empfangername FROM versandauftrag WHERE numero=1 AND imexp='E' AND absendername='Acme GmbH'"));
             Assert.Equal("Wien", install.Sql("SELECT ort FROM empfanger WHERE nrempfanger=(SELECT empfanger FROM versandauftrag WHERE numero=1)"));
             Assert.Equal("Nein", install.Sql("SELECT gefahrgut FROM complemento WHERE numero=1"));

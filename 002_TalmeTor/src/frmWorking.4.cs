@@ -416,6 +416,8 @@ namespace TalmeTor
 									ConfigXml iniAbs = new ConfigXml(asModule.mainPath + "\\mainSetting.cfg", true);
 									iniAbs.SetValue("receiver", "countReceiver", "1");
 									iniAbs.Save();
+									asModule.empFoundM = 1;
+									asModule.controlEmpBeforeSave = false;
 								}
 								else
 								{

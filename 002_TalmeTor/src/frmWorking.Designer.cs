@@ -1059,60 +1059,6 @@ namespace TalmeTor
       this.tabPage2.Controls.Add(this.rbtnDocs);
       this.tabPage2.Controls.Add(this.rbtnWare);
       this.tabPage2.Controls.Add(this.grpSendingInf);
-      this.tabPage2.Controls.Add(this.label60);
-      this.tabPage2.Controls.Add(this.label61);
-      this.tabPage2.Controls.Add(this.label62);
-      this.tabPage2.Controls.Add(this.label63);
-      this.tabPage2.Controls.Add(this.label64);
-      this.tabPage2.Controls.Add(this.label65);
-      this.tabPage2.Controls.Add(this.label66);
-      this.tabPage2.Controls.Add(this.label67);
-      this.tabPage2.Controls.Add(this.label68);
-      this.tabPage2.Controls.Add(this.txtPos_0);
-      this.tabPage2.Controls.Add(this.txtAnz_0);
-      this.tabPage2.Controls.Add(this.txtArt_0);
-      this.tabPage2.Controls.Add(this.txtBez_0);
-      this.tabPage2.Controls.Add(this.txtLcm_0);
-      this.tabPage2.Controls.Add(this.txtBcm_0);
-      this.tabPage2.Controls.Add(this.txtHcm_0);
-      this.tabPage2.Controls.Add(this.txtUnitGew_0);
-      this.tabPage2.Controls.Add(this.txtTotalGew_0);
-      this.tabPage2.Controls.Add(this.txtPos_1);
-      this.tabPage2.Controls.Add(this.txtAnz_1);
-      this.tabPage2.Controls.Add(this.txtArt_1);
-      this.tabPage2.Controls.Add(this.txtBez_1);
-      this.tabPage2.Controls.Add(this.txtLcm_1);
-      this.tabPage2.Controls.Add(this.txtBcm_1);
-      this.tabPage2.Controls.Add(this.txtHcm_1);
-      this.tabPage2.Controls.Add(this.txtUnitGew_1);
-      this.tabPage2.Controls.Add(this.txtTotalGew_1);
-      this.tabPage2.Controls.Add(this.txtPos_2);
-      this.tabPage2.Controls.Add(this.txtAnz_2);
-      this.tabPage2.Controls.Add(this.txtArt_2);
-      this.tabPage2.Controls.Add(this.txtBez_2);
-      this.tabPage2.Controls.Add(this.txtLcm_2);
-      this.tabPage2.Controls.Add(this.txtBcm_2);
-      this.tabPage2.Controls.Add(this.txtHcm_2);
-      this.tabPage2.Controls.Add(this.txtUnitGew_2);
-      this.tabPage2.Controls.Add(this.txtTotalGew_2);
-      this.tabPage2.Controls.Add(this.txtPos_3);
-      this.tabPage2.Controls.Add(this.txtAnz_3);
-      this.tabPage2.Controls.Add(this.txtArt_3);
-      this.tabPage2.Controls.Add(this.txtBez_3);
-      this.tabPage2.Controls.Add(this.txtLcm_3);
-      this.tabPage2.Controls.Add(this.txtBcm_3);
-      this.tabPage2.Controls.Add(this.txtHcm_3);
-      this.tabPage2.Controls.Add(this.txtUnitGew_3);
-      this.tabPage2.Controls.Add(this.txtTotalGew_3);
-      this.tabPage2.Controls.Add(this.txtPos_4);
-      this.tabPage2.Controls.Add(this.txtAnz_4);
-      this.tabPage2.Controls.Add(this.txtArt_4);
-      this.tabPage2.Controls.Add(this.txtBez_4);
-      this.tabPage2.Controls.Add(this.txtLcm_4);
-      this.tabPage2.Controls.Add(this.txtBcm_4);
-      this.tabPage2.Controls.Add(this.txtHcm_4);
-      this.tabPage2.Controls.Add(this.txtUnitGew_4);
-      this.tabPage2.Controls.Add(this.txtTotalGew_4);
       this.tabPage2.Controls.Add(this.label56);
       this.tabPage2.Controls.Add(this.txtInstr);
       this.tabPage2.Controls.Add(this.grpAbh);
@@ -1138,7 +1084,7 @@ namespace TalmeTor
       // 
       // rbtnDocs
       // 
-      this.rbtnDocs.Location = new System.Drawing.Point(10, 8);
+      this.rbtnDocs.Location = new System.Drawing.Point(10, 16);
       this.rbtnDocs.Name = "rbtnDocs";
       this.rbtnDocs.Size = new System.Drawing.Size(88, 17);
       this.rbtnDocs.TabIndex = 0;
@@ -1148,7 +1094,7 @@ namespace TalmeTor
       // 
       // rbtnWare
       // 
-      this.rbtnWare.Location = new System.Drawing.Point(10, 28);
+      this.rbtnWare.Location = new System.Drawing.Point(10, 34);
       this.rbtnWare.Name = "rbtnWare";
       this.rbtnWare.Size = new System.Drawing.Size(88, 17);
       this.rbtnWare.TabIndex = 1;
@@ -1164,37 +1110,91 @@ namespace TalmeTor
       this.grpSendingInf.Controls.Add(this.lblRechValue);
       this.grpSendingInf.Controls.Add(this.txtRechValue);
       this.grpSendingInf.Controls.Add(this.lblEur);
-      this.grpSendingInf.Location = new System.Drawing.Point(100, 0);
+      this.grpSendingInf.Controls.Add(this.label60);
+      this.grpSendingInf.Controls.Add(this.label61);
+      this.grpSendingInf.Controls.Add(this.label62);
+      this.grpSendingInf.Controls.Add(this.label63);
+      this.grpSendingInf.Controls.Add(this.label64);
+      this.grpSendingInf.Controls.Add(this.label65);
+      this.grpSendingInf.Controls.Add(this.label66);
+      this.grpSendingInf.Controls.Add(this.label67);
+      this.grpSendingInf.Controls.Add(this.label68);
+      this.grpSendingInf.Controls.Add(this.txtPos_0);
+      this.grpSendingInf.Controls.Add(this.txtAnz_0);
+      this.grpSendingInf.Controls.Add(this.txtArt_0);
+      this.grpSendingInf.Controls.Add(this.txtBez_0);
+      this.grpSendingInf.Controls.Add(this.txtLcm_0);
+      this.grpSendingInf.Controls.Add(this.txtBcm_0);
+      this.grpSendingInf.Controls.Add(this.txtHcm_0);
+      this.grpSendingInf.Controls.Add(this.txtUnitGew_0);
+      this.grpSendingInf.Controls.Add(this.txtTotalGew_0);
+      this.grpSendingInf.Controls.Add(this.txtPos_1);
+      this.grpSendingInf.Controls.Add(this.txtAnz_1);
+      this.grpSendingInf.Controls.Add(this.txtArt_1);
+      this.grpSendingInf.Controls.Add(this.txtBez_1);
+      this.grpSendingInf.Controls.Add(this.txtLcm_1);
+      this.grpSendingInf.Controls.Add(this.txtBcm_1);
+      this.grpSendingInf.Controls.Add(this.txtHcm_1);
+      this.grpSendingInf.Controls.Add(this.txtUnitGew_1);
+      this.grpSendingInf.Controls.Add(this.txtTotalGew_1);
+      this.grpSendingInf.Controls.Add(this.txtPos_2);
+      this.grpSendingInf.Controls.Add(this.txtAnz_2);
+      this.grpSendingInf.Controls.Add(this.txtArt_2);
+      this.grpSendingInf.Controls.Add(this.txtBez_2);
+      this.grpSendingInf.Controls.Add(this.txtLcm_2);
+      this.grpSendingInf.Controls.Add(this.txtBcm_2);
+      this.grpSendingInf.Controls.Add(this.txtHcm_2);
+      this.grpSendingInf.Controls.Add(this.txtUnitGew_2);
+      this.grpSendingInf.Controls.Add(this.txtTotalGew_2);
+      this.grpSendingInf.Controls.Add(this.txtPos_3);
+      this.grpSendingInf.Controls.Add(this.txtAnz_3);
+      this.grpSendingInf.Controls.Add(this.txtArt_3);
+      this.grpSendingInf.Controls.Add(this.txtBez_3);
+      this.grpSendingInf.Controls.Add(this.txtLcm_3);
+      this.grpSendingInf.Controls.Add(this.txtBcm_3);
+      this.grpSendingInf.Controls.Add(this.txtHcm_3);
+      this.grpSendingInf.Controls.Add(this.txtUnitGew_3);
+      this.grpSendingInf.Controls.Add(this.txtTotalGew_3);
+      this.grpSendingInf.Controls.Add(this.txtPos_4);
+      this.grpSendingInf.Controls.Add(this.txtAnz_4);
+      this.grpSendingInf.Controls.Add(this.txtArt_4);
+      this.grpSendingInf.Controls.Add(this.txtBez_4);
+      this.grpSendingInf.Controls.Add(this.txtLcm_4);
+      this.grpSendingInf.Controls.Add(this.txtBcm_4);
+      this.grpSendingInf.Controls.Add(this.txtHcm_4);
+      this.grpSendingInf.Controls.Add(this.txtUnitGew_4);
+      this.grpSendingInf.Controls.Add(this.txtTotalGew_4);
+      this.grpSendingInf.Location = new System.Drawing.Point(3, 0);
       this.grpSendingInf.Name = "grpSendingInf";
-      this.grpSendingInf.Size = new System.Drawing.Size(601, 52);
+      this.grpSendingInf.Size = new System.Drawing.Size(702, 188);
       this.grpSendingInf.TabIndex = 2;
       this.grpSendingInf.TabStop = false;
-      this.grpSendingInf.Text = "Warenwert";
+      this.grpSendingInf.Text = "Sendungsinformation";
       // 
       // lblMessageWare
       // 
-      this.lblMessageWare.Location = new System.Drawing.Point(8, 16);
+      this.lblMessageWare.Location = new System.Drawing.Point(105, 16);
       this.lblMessageWare.Name = "lblMessageWare";
       this.lblMessageWare.Size = new System.Drawing.Size(250, 30);
       this.lblMessageWare.Text = "Bei Warensendungen bitte den Rechnungswert angeben";
       // 
       // lblArrow1
       // 
-      this.lblArrow1.Location = new System.Drawing.Point(260, 22);
+      this.lblArrow1.Location = new System.Drawing.Point(357, 22);
       this.lblArrow1.Name = "lblArrow1";
       this.lblArrow1.Size = new System.Drawing.Size(14, 15);
       this.lblArrow1.Text = ">";
       // 
       // lblArrow2
       // 
-      this.lblArrow2.Location = new System.Drawing.Point(274, 22);
+      this.lblArrow2.Location = new System.Drawing.Point(371, 22);
       this.lblArrow2.Name = "lblArrow2";
       this.lblArrow2.Size = new System.Drawing.Size(14, 15);
       this.lblArrow2.Text = ">";
       // 
       // lblRechValue
       // 
-      this.lblRechValue.Location = new System.Drawing.Point(290, 22);
+      this.lblRechValue.Location = new System.Drawing.Point(387, 22);
       this.lblRechValue.Name = "lblRechValue";
       this.lblRechValue.Size = new System.Drawing.Size(100, 15);
       this.lblRechValue.Text = "Rechnungswert:";
@@ -1203,7 +1203,7 @@ namespace TalmeTor
       // txtRechValue
       // 
       this.txtRechValue.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
-      this.txtRechValue.Location = new System.Drawing.Point(392, 19);
+      this.txtRechValue.Location = new System.Drawing.Point(489, 19);
       this.txtRechValue.Name = "txtRechValue";
       this.txtRechValue.Size = new System.Drawing.Size(90, 21);
       this.txtRechValue.TabIndex = 0;
@@ -1213,77 +1213,77 @@ namespace TalmeTor
       // 
       // lblEur
       // 
-      this.lblEur.Location = new System.Drawing.Point(486, 22);
+      this.lblEur.Location = new System.Drawing.Point(583, 22);
       this.lblEur.Name = "lblEur";
       this.lblEur.Size = new System.Drawing.Size(30, 15);
       this.lblEur.Text = "EUR";
       // 
       // label60
       // 
-      this.label60.Location = new System.Drawing.Point(10, 58);
+      this.label60.Location = new System.Drawing.Point(7, 58);
       this.label60.Name = "label60";
       this.label60.Size = new System.Drawing.Size(28, 15);
       this.label60.Text = "Pos.";
       // 
       // label61
       // 
-      this.label61.Location = new System.Drawing.Point(40, 58);
+      this.label61.Location = new System.Drawing.Point(37, 58);
       this.label61.Name = "label61";
       this.label61.Size = new System.Drawing.Size(45, 15);
       this.label61.Text = "Anzahl";
       // 
       // label62
       // 
-      this.label62.Location = new System.Drawing.Point(88, 58);
+      this.label62.Location = new System.Drawing.Point(85, 58);
       this.label62.Name = "label62";
       this.label62.Size = new System.Drawing.Size(85, 15);
       this.label62.Text = "Art der Verp.";
       // 
       // label63
       // 
-      this.label63.Location = new System.Drawing.Point(176, 58);
+      this.label63.Location = new System.Drawing.Point(173, 58);
       this.label63.Name = "label63";
       this.label63.Size = new System.Drawing.Size(200, 15);
       this.label63.Text = "Warenbezeichnung";
       // 
       // label64
       // 
-      this.label64.Location = new System.Drawing.Point(379, 58);
+      this.label64.Location = new System.Drawing.Point(376, 58);
       this.label64.Name = "label64";
       this.label64.Size = new System.Drawing.Size(55, 15);
       this.label64.Text = "L (cm)";
       // 
       // label65
       // 
-      this.label65.Location = new System.Drawing.Point(437, 58);
+      this.label65.Location = new System.Drawing.Point(434, 58);
       this.label65.Name = "label65";
       this.label65.Size = new System.Drawing.Size(55, 15);
       this.label65.Text = "B (cm)";
       // 
       // label66
       // 
-      this.label66.Location = new System.Drawing.Point(495, 58);
+      this.label66.Location = new System.Drawing.Point(492, 58);
       this.label66.Name = "label66";
       this.label66.Size = new System.Drawing.Size(55, 15);
       this.label66.Text = "H (cm)";
       // 
       // label67
       // 
-      this.label67.Location = new System.Drawing.Point(553, 58);
+      this.label67.Location = new System.Drawing.Point(550, 58);
       this.label67.Name = "label67";
       this.label67.Size = new System.Drawing.Size(70, 15);
       this.label67.Text = "Gewicht/Stk. kg";
       // 
       // label68
       // 
-      this.label68.Location = new System.Drawing.Point(626, 58);
+      this.label68.Location = new System.Drawing.Point(623, 58);
       this.label68.Name = "label68";
       this.label68.Size = new System.Drawing.Size(75, 15);
       this.label68.Text = "Gesamt kg";
       // 
       // txtPos_0
       // 
-      this.txtPos_0.Location = new System.Drawing.Point(10, 79);
+      this.txtPos_0.Location = new System.Drawing.Point(7, 79);
       this.txtPos_0.Name = "txtPos_0";
       this.txtPos_0.Size = new System.Drawing.Size(28, 15);
       this.txtPos_0.Text = "1";
@@ -1292,7 +1292,7 @@ namespace TalmeTor
       // txtAnz_0
       // 
       this.txtAnz_0.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
-      this.txtAnz_0.Location = new System.Drawing.Point(40, 76);
+      this.txtAnz_0.Location = new System.Drawing.Point(37, 76);
       this.txtAnz_0.Name = "txtAnz_0";
       this.txtAnz_0.Size = new System.Drawing.Size(45, 21);
       this.txtAnz_0.TabIndex = 3;
@@ -1301,7 +1301,7 @@ namespace TalmeTor
       // txtArt_0
       // 
       this.txtArt_0.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
-      this.txtArt_0.Location = new System.Drawing.Point(88, 76);
+      this.txtArt_0.Location = new System.Drawing.Point(85, 76);
       this.txtArt_0.Name = "txtArt_0";
       this.txtArt_0.Size = new System.Drawing.Size(85, 21);
       this.txtArt_0.TabIndex = 4;
@@ -1310,7 +1310,7 @@ namespace TalmeTor
       // txtBez_0
       // 
       this.txtBez_0.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
-      this.txtBez_0.Location = new System.Drawing.Point(176, 76);
+      this.txtBez_0.Location = new System.Drawing.Point(173, 76);
       this.txtBez_0.Name = "txtBez_0";
       this.txtBez_0.Size = new System.Drawing.Size(200, 21);
       this.txtBez_0.TabIndex = 5;
@@ -1318,7 +1318,7 @@ namespace TalmeTor
       // 
       // txtLcm_0
       // 
-      this.txtLcm_0.Location = new System.Drawing.Point(379, 76);
+      this.txtLcm_0.Location = new System.Drawing.Point(376, 76);
       this.txtLcm_0.Name = "txtLcm_0";
       this.txtLcm_0.Size = new System.Drawing.Size(55, 21);
       this.txtLcm_0.TabIndex = 6;
@@ -1327,7 +1327,7 @@ namespace TalmeTor
       // 
       // txtBcm_0
       // 
-      this.txtBcm_0.Location = new System.Drawing.Point(437, 76);
+      this.txtBcm_0.Location = new System.Drawing.Point(434, 76);
       this.txtBcm_0.Name = "txtBcm_0";
       this.txtBcm_0.Size = new System.Drawing.Size(55, 21);
       this.txtBcm_0.TabIndex = 7;
@@ -1336,7 +1336,7 @@ namespace TalmeTor
       // 
       // txtHcm_0
       // 
-      this.txtHcm_0.Location = new System.Drawing.Point(495, 76);
+      this.txtHcm_0.Location = new System.Drawing.Point(492, 76);
       this.txtHcm_0.Name = "txtHcm_0";
       this.txtHcm_0.Size = new System.Drawing.Size(55, 21);
       this.txtHcm_0.TabIndex = 8;
@@ -1346,7 +1346,7 @@ namespace TalmeTor
       // txtUnitGew_0
       // 
       this.txtUnitGew_0.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
-      this.txtUnitGew_0.Location = new System.Drawing.Point(553, 76);
+      this.txtUnitGew_0.Location = new System.Drawing.Point(550, 76);
       this.txtUnitGew_0.Name = "txtUnitGew_0";
       this.txtUnitGew_0.Size = new System.Drawing.Size(70, 21);
       this.txtUnitGew_0.TabIndex = 9;
@@ -1356,7 +1356,7 @@ namespace TalmeTor
       // txtTotalGew_0
       // 
       this.txtTotalGew_0.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
-      this.txtTotalGew_0.Location = new System.Drawing.Point(626, 76);
+      this.txtTotalGew_0.Location = new System.Drawing.Point(623, 76);
       this.txtTotalGew_0.Name = "txtTotalGew_0";
       this.txtTotalGew_0.Size = new System.Drawing.Size(75, 21);
       this.txtTotalGew_0.TabIndex = 10;
@@ -1365,7 +1365,7 @@ namespace TalmeTor
       // 
       // txtPos_1
       // 
-      this.txtPos_1.Location = new System.Drawing.Point(10, 101);
+      this.txtPos_1.Location = new System.Drawing.Point(7, 101);
       this.txtPos_1.Name = "txtPos_1";
       this.txtPos_1.Size = new System.Drawing.Size(28, 15);
       this.txtPos_1.Text = "2";
@@ -1373,7 +1373,7 @@ namespace TalmeTor
       // 
       // txtAnz_1
       // 
-      this.txtAnz_1.Location = new System.Drawing.Point(40, 98);
+      this.txtAnz_1.Location = new System.Drawing.Point(37, 98);
       this.txtAnz_1.Name = "txtAnz_1";
       this.txtAnz_1.Size = new System.Drawing.Size(45, 21);
       this.txtAnz_1.TabIndex = 11;
@@ -1381,7 +1381,7 @@ namespace TalmeTor
       // 
       // txtArt_1
       // 
-      this.txtArt_1.Location = new System.Drawing.Point(88, 98);
+      this.txtArt_1.Location = new System.Drawing.Point(85, 98);
       this.txtArt_1.Name = "txtArt_1";
       this.txtArt_1.Size = new System.Drawing.Size(85, 21);
       this.txtArt_1.TabIndex = 12;
@@ -1389,7 +1389,7 @@ namespace TalmeTor
       // 
       // txtBez_1
       // 
-      this.txtBez_1.Location = new System.Drawing.Point(176, 98);
+      this.txtBez_1.Location = new System.Drawing.Point(173, 98);
       this.txtBez_1.Name = "txtBez_1";
       this.txtBez_1.Size = new System.Drawing.Size(200, 21);
       this.txtBez_1.TabIndex = 13;
@@ -1397,7 +1397,7 @@ namespace TalmeTor
       // 
       // txtLcm_1
       // 
-      this.txtLcm_1.Location = new System.Drawing.Point(379, 98);
+      this.txtLcm_1.Location = new System.Drawing.Point(376, 98);
       this.txtLcm_1.Name = "txtLcm_1";
       this.txtLcm_1.Size = new System.Drawing.Size(55, 21);
       this.txtLcm_1.TabIndex = 14;
@@ -1406,7 +1406,7 @@ namespace TalmeTor
       // 
       // txtBcm_1
       // 
-      this.txtBcm_1.Location = new System.Drawing.Point(437, 98);
+      this.txtBcm_1.Location = new System.Drawing.Point(434, 98);
       this.txtBcm_1.Name = "txtBcm_1";
       this.txtBcm_1.Size = new System.Drawing.Size(55, 21);
       this.txtBcm_1.TabIndex = 15;
@@ -1415,7 +1415,7 @@ namespace TalmeTor
       // 
       // txtHcm_1
       // 
-      this.txtHcm_1.Location = new System.Drawing.Point(495, 98);
+      this.txtHcm_1.Location = new System.Drawing.Point(492, 98);
       this.txtHcm_1.Name = "txtHcm_1";
       this.txtHcm_1.Size = new System.Drawing.Size(55, 21);
       this.txtHcm_1.TabIndex = 16;
@@ -1424,7 +1424,7 @@ namespace TalmeTor
       // 
       // txtUnitGew_1
       // 
-      this.txtUnitGew_1.Location = new System.Drawing.Point(553, 98);
+      this.txtUnitGew_1.Location = new System.Drawing.Point(550, 98);
       this.txtUnitGew_1.Name = "txtUnitGew_1";
       this.txtUnitGew_1.Size = new System.Drawing.Size(70, 21);
       this.txtUnitGew_1.TabIndex = 17;
@@ -1433,7 +1433,7 @@ namespace TalmeTor
       // 
       // txtTotalGew_1
       // 
-      this.txtTotalGew_1.Location = new System.Drawing.Point(626, 98);
+      this.txtTotalGew_1.Location = new System.Drawing.Point(623, 98);
       this.txtTotalGew_1.Name = "txtTotalGew_1";
       this.txtTotalGew_1.Size = new System.Drawing.Size(75, 21);
       this.txtTotalGew_1.TabIndex = 18;
@@ -1442,7 +1442,7 @@ namespace TalmeTor
       // 
       // txtPos_2
       // 
-      this.txtPos_2.Location = new System.Drawing.Point(10, 123);
+      this.txtPos_2.Location = new System.Drawing.Point(7, 123);
       this.txtPos_2.Name = "txtPos_2";
       this.txtPos_2.Size = new System.Drawing.Size(28, 15);
       this.txtPos_2.Text = "3";
@@ -1450,7 +1450,7 @@ namespace TalmeTor
       // 
       // txtAnz_2
       // 
-      this.txtAnz_2.Location = new System.Drawing.Point(40, 120);
+      this.txtAnz_2.Location = new System.Drawing.Point(37, 120);
       this.txtAnz_2.Name = "txtAnz_2";
       this.txtAnz_2.Size = new System.Drawing.Size(45, 21);
       this.txtAnz_2.TabIndex = 19;
@@ -1458,7 +1458,7 @@ namespace TalmeTor
       // 
       // txtArt_2
       // 
-      this.txtArt_2.Location = new System.Drawing.Point(88, 120);
+      this.txtArt_2.Location = new System.Drawing.Point(85, 120);
       this.txtArt_2.Name = "txtArt_2";
       this.txtArt_2.Size = new System.Drawing.Size(85, 21);
       this.txtArt_2.TabIndex = 20;
@@ -1466,7 +1466,7 @@ namespace TalmeTor
       // 
       // txtBez_2
       // 
-      this.txtBez_2.Location = new System.Drawing.Point(176, 120);
+      this.txtBez_2.Location = new System.Drawing.Point(173, 120);
       this.txtBez_2.Name = "txtBez_2";
       this.txtBez_2.Size = new System.Drawing.Size(200, 21);
       this.txtBez_2.TabIndex = 21;
@@ -1474,7 +1474,7 @@ namespace TalmeTor
       // 
       // txtLcm_2
       // 
-      this.txtLcm_2.Location = new System.Drawing.Point(379, 120);
+      this.txtLcm_2.Location = new System.Drawing.Point(376, 120);
       this.txtLcm_2.Name = "txtLcm_2";
       this.txtLcm_2.Size = new System.Drawing.Size(55, 21);
       this.txtLcm_2.TabIndex = 22;
@@ -1483,7 +1483,7 @@ namespace TalmeTor
       // 
       // txtBcm_2
       // 
-      this.txtBcm_2.Location = new System.Drawing.Point(437, 120);
+      this.txtBcm_2.Location = new System.Drawing.Point(434, 120);
       this.txtBcm_2.Name = "txtBcm_2";
       this.txtBcm_2.Size = new System.Drawing.Size(55, 21);
       this.txtBcm_2.TabIndex = 23;
@@ -1492,7 +1492,7 @@ namespace TalmeTor
       // 
       // txtHcm_2
       // 
-      this.txtHcm_2.Location = new System.Drawing.Point(495, 120);
+      this.txtHcm_2.Location = new System.Drawing.Point(492, 120);
       this.txtHcm_2.Name = "txtHcm_2";
       this.txtHcm_2.Size = new System.Drawing.Size(55, 21);
       this.txtHcm_2.TabIndex = 24;
@@ -1501,7 +1501,7 @@ namespace TalmeTor
       // 
       // txtUnitGew_2
       // 
-      this.txtUnitGew_2.Location = new System.Drawing.Point(553, 120);
+      this.txtUnitGew_2.Location = new System.Drawing.Point(550, 120);
       this.txtUnitGew_2.Name = "txtUnitGew_2";
       this.txtUnitGew_2.Size = new System.Drawing.Size(70, 21);
       this.txtUnitGew_2.TabIndex = 25;
@@ -1510,7 +1510,7 @@ namespace TalmeTor
       // 
       // txtTotalGew_2
       // 
-      this.txtTotalGew_2.Location = new System.Drawing.Point(626, 120);
+      this.txtTotalGew_2.Location = new System.Drawing.Point(623, 120);
       this.txtTotalGew_2.Name = "txtTotalGew_2";
       this.txtTotalGew_2.Size = new System.Drawing.Size(75, 21);
       this.txtTotalGew_2.TabIndex = 26;
@@ -1519,7 +1519,7 @@ namespace TalmeTor
       // 
       // txtPos_3
       // 
-      this.txtPos_3.Location = new System.Drawing.Point(10, 145);
+      this.txtPos_3.Location = new System.Drawing.Point(7, 145);
       this.txtPos_3.Name = "txtPos_3";
       this.txtPos_3.Size = new System.Drawing.Size(28, 15);
       this.txtPos_3.Text = "4";
@@ -1527,7 +1527,7 @@ namespace TalmeTor
       // 
       // txtAnz_3
       // 
-      this.txtAnz_3.Location = new System.Drawing.Point(40, 142);
+      this.txtAnz_3.Location = new System.Drawing.Point(37, 142);
       this.txtAnz_3.Name = "txtAnz_3";
       this.txtAnz_3.Size = new System.Drawing.Size(45, 21);
       this.txtAnz_3.TabIndex = 27;
@@ -1535,7 +1535,7 @@ namespace TalmeTor
       // 
       // txtArt_3
       // 
-      this.txtArt_3.Location = new System.Drawing.Point(88, 142);
+      this.txtArt_3.Location = new System.Drawing.Point(85, 142);
       this.txtArt_3.Name = "txtArt_3";
       this.txtArt_3.Size = new System.Drawing.Size(85, 21);
       this.txtArt_3.TabIndex = 28;
@@ -1543,7 +1543,7 @@ namespace TalmeTor
       // 
       // txtBez_3
       // 
-      this.txtBez_3.Location = new System.Drawing.Point(176, 142);
+      this.txtBez_3.Location = new System.Drawing.Point(173, 142);
       this.txtBez_3.Name = "txtBez_3";
       this.txtBez_3.Size = new System.Drawing.Size(200, 21);
       this.txtBez_3.TabIndex = 29;
@@ -1551,7 +1551,7 @@ namespace TalmeTor
       // 
       // txtLcm_3
       // 
-      this.txtLcm_3.Location = new System.Drawing.Point(379, 142);
+      this.txtLcm_3.Location = new System.Drawing.Point(376, 142);
       this.txtLcm_3.Name = "txtLcm_3";
       this.txtLcm_3.Size = new System.Drawing.Size(55, 21);
       this.txtLcm_3.TabIndex = 30;
@@ -1560,7 +1560,7 @@ namespace TalmeTor
       // 
       // txtBcm_3
       // 
-      this.txtBcm_3.Location = new System.Drawing.Point(437, 142);
+      this.txtBcm_3.Location = new System.Drawing.Point(434, 142);
       this.txtBcm_3.Name = "txtBcm_3";
       this.txtBcm_3.Size = new System.Drawing.Size(55, 21);
       this.txtBcm_3.TabIndex = 31;
@@ -1569,7 +1569,7 @@ namespace TalmeTor
       // 
       // txtHcm_3
       // 
-      this.txtHcm_3.Location = new System.Drawing.Point(495, 142);
+      this.txtHcm_3.Location = new System.Drawing.Point(492, 142);
       this.txtHcm_3.Name = "txtHcm_3";
       this.txtHcm_3.Size = new System.Drawing.Size(55, 21);
       this.txtHcm_3.TabIndex = 32;
@@ -1578,7 +1578,7 @@ namespace TalmeTor
       // 
       // txtUnitGew_3
       // 
-      this.txtUnitGew_3.Location = new System.Drawing.Point(553, 142);
+      this.txtUnitGew_3.Location = new System.Drawing.Point(550, 142);
       this.txtUnitGew_3.Name = "txtUnitGew_3";
       this.txtUnitGew_3.Size = new System.Drawing.Size(70, 21);
       this.txtUnitGew_3.TabIndex = 33;
@@ -1587,7 +1587,7 @@ namespace TalmeTor
       // 
       // txtTotalGew_3
       // 
-      this.txtTotalGew_3.Location = new System.Drawing.Point(626, 142);
+      this.txtTotalGew_3.Location = new System.Drawing.Point(623, 142);
       this.txtTotalGew_3.Name = "txtTotalGew_3";
       this.txtTotalGew_3.Size = new System.Drawing.Size(75, 21);
       this.txtTotalGew_3.TabIndex = 34;
@@ -1596,7 +1596,7 @@ namespace TalmeTor
       // 
       // txtPos_4
       // 
-      this.txtPos_4.Location = new System.Drawing.Point(10, 167);
+      this.txtPos_4.Location = new System.Drawing.Point(7, 167);
       this.txtPos_4.Name = "txtPos_4";
       this.txtPos_4.Size = new System.Drawing.Size(28, 15);
       this.txtPos_4.Text = "5";
@@ -1604,7 +1604,7 @@ namespace TalmeTor
       // 
       // txtAnz_4
       // 
-      this.txtAnz_4.Location = new System.Drawing.Point(40, 164);
+      this.txtAnz_4.Location = new System.Drawing.Point(37, 164);
       this.txtAnz_4.Name = "txtAnz_4";
       this.txtAnz_4.Size = new System.Drawing.Size(45, 21);
       this.txtAnz_4.TabIndex = 35;
@@ -1612,7 +1612,7 @@ namespace TalmeTor
       // 
       // txtArt_4
       // 
-      this.txtArt_4.Location = new System.Drawing.Point(88, 164);
+      this.txtArt_4.Location = new System.Drawing.Point(85, 164);
       this.txtArt_4.Name = "txtArt_4";
       this.txtArt_4.Size = new System.Drawing.Size(85, 21);
       this.txtArt_4.TabIndex = 36;
@@ -1620,7 +1620,7 @@ namespace TalmeTor
       // 
       // txtBez_4
       // 
-      this.txtBez_4.Location = new System.Drawing.Point(176, 164);
+      this.txtBez_4.Location = new System.Drawing.Point(173, 164);
       this.txtBez_4.Name = "txtBez_4";
       this.txtBez_4.Size = new System.Drawing.Size(200, 21);
       this.txtBez_4.TabIndex = 37;
@@ -1628,7 +1628,7 @@ namespace TalmeTor
       // 
       // txtLcm_4
       // 
-      this.txtLcm_4.Location = new System.Drawing.Point(379, 164);
+      this.txtLcm_4.Location = new System.Drawing.Point(376, 164);
       this.txtLcm_4.Name = "txtLcm_4";
       this.txtLcm_4.Size = new System.Drawing.Size(55, 21);
       this.txtLcm_4.TabIndex = 38;
@@ -1637,7 +1637,7 @@ namespace TalmeTor
       // 
       // txtBcm_4
       // 
-      this.txtBcm_4.Location = new System.Drawing.Point(437, 164);
+      this.txtBcm_4.Location = new System.Drawing.Point(434, 164);
       this.txtBcm_4.Name = "txtBcm_4";
       this.txtBcm_4.Size = new System.Drawing.Size(55, 21);
       this.txtBcm_4.TabIndex = 39;
@@ -1646,7 +1646,7 @@ namespace TalmeTor
       // 
       // txtHcm_4
       // 
-      this.txtHcm_4.Location = new System.Drawing.Point(495, 164);
+      this.txtHcm_4.Location = new System.Drawing.Point(492, 164);
       this.txtHcm_4.Name = "txtHcm_4";
       this.txtHcm_4.Size = new System.Drawing.Size(55, 21);
       this.txtHcm_4.TabIndex = 40;
@@ -1655,7 +1655,7 @@ namespace TalmeTor
       // 
       // txtUnitGew_4
       // 
-      this.txtUnitGew_4.Location = new System.Drawing.Point(553, 164);
+      this.txtUnitGew_4.Location = new System.Drawing.Point(550, 164);
       this.txtUnitGew_4.Name = "txtUnitGew_4";
       this.txtUnitGew_4.Size = new System.Drawing.Size(70, 21);
       this.txtUnitGew_4.TabIndex = 41;
@@ -1664,7 +1664,7 @@ namespace TalmeTor
       // 
       // txtTotalGew_4
       // 
-      this.txtTotalGew_4.Location = new System.Drawing.Point(626, 164);
+      this.txtTotalGew_4.Location = new System.Drawing.Point(623, 164);
       this.txtTotalGew_4.Name = "txtTotalGew_4";
       this.txtTotalGew_4.Size = new System.Drawing.Size(75, 21);
       this.txtTotalGew_4.TabIndex = 42;
@@ -1736,6 +1736,7 @@ namespace TalmeTor
       this.txtAbhoVon.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
       this.txtAbhoVon.Location = new System.Drawing.Point(70, 40);
       this.txtAbhoVon.Name = "txtAbhoVon";
+      this.txtAbhoVon.MaxLength = 5;
       this.txtAbhoVon.Size = new System.Drawing.Size(50, 21);
       this.txtAbhoVon.TabIndex = 1;
       this.txtAbhoVon.Leave += new System.EventHandler(this.txtAbhoVon_Leave);
@@ -1754,6 +1755,7 @@ namespace TalmeTor
       this.txtAbhoBis.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
       this.txtAbhoBis.Location = new System.Drawing.Point(160, 40);
       this.txtAbhoBis.Name = "txtAbhoBis";
+      this.txtAbhoBis.MaxLength = 5;
       this.txtAbhoBis.Size = new System.Drawing.Size(50, 21);
       this.txtAbhoBis.TabIndex = 2;
       this.txtAbhoBis.Leave += new System.EventHandler(this.txtAbhoBis_Leave);
@@ -1818,6 +1820,7 @@ namespace TalmeTor
       // 
       this.txtZustelTime.Location = new System.Drawing.Point(268, 17);
       this.txtZustelTime.Name = "txtZustelTime";
+      this.txtZustelTime.MaxLength = 5;
       this.txtZustelTime.Size = new System.Drawing.Size(48, 21);
       this.txtZustelTime.TabIndex = 1;
       this.txtZustelTime.Leave += new System.EventHandler(this.txtZustelTime_Leave);
