@@ -18,7 +18,7 @@ namespace TalmeTor
     //*** Load event ***//
     private void frmAgb_Load( object sender, EventArgs e )
     {
-      txtAgb.Lines = File.ReadAllLines( Path.Combine( Application.StartupPath, textFile ) );
+      txtAgb.Lines = File.ReadAllLines( asModule.mainPath + "\\" + textFile );
       txtAgb.Select( 0, 0 );
     }
 
