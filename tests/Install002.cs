@@ -38,6 +38,15 @@ namespace Tests
             }
         }
 
+        // Templates\ with what the build copies there, and an empty Orders\
+        public void CopyTemplates()
+        {
+            Directory.CreateDirectory(Path.Combine(Folder, "Orders"));
+            Directory.CreateDirectory(Path.Combine(Folder, "Templates"));
+            foreach (string f in Directory.GetFiles(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Templates")))
+                File.Copy(f, Path.Combine(Folder, "Templates", Path.GetFileName(f)));
+        }
+
         public string Setting(string section, string key)
         {
             return new ConfigXml(Path.Combine(Folder, "mainSetting.cfg"), false).GetValue(section, key);
@@ -52,31 +61,55 @@ namespace Tests
     }
 
     // Answers the modal boxes that open while it runs, with the given results in turn (OK after
-    // them), and keeps the texts of their labels.
+    // them), and keeps the title and the texts of the labels and text boxes of each.
     sealed class Answers : IDisposable
     {
         public readonly List<string> Texts = new List<string>();
-        // an input box (InputBoxPlus) gets this option (0 the first) and text before its OK
+        // an input box (InputBoxPlus) gets this option (0 the first) and text before its OK; a
+        // file dialog gets the text as its file name and is opened
         public int Option;
         public string Input;
+        // a box holding a visible control of the last of these names gets these radio buttons
+        // checked and buttons pressed in turn
+        public string[] Press;
         readonly Timer timer = new Timer { Interval = 50 };
+
+        static IEnumerable<Control> All(Control parent)
+        {
+            return parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
+        }
 
         public Answers(params DialogResult[] results)
         {
             timer.Tick += delegate
             {
-                foreach (Form f in Application.OpenForms)
-                    if (f.Modal)
+                // the box in front
+                Form f = Application.OpenForms.Cast<Form>().LastOrDefault(o => o.Modal);
+                if (f == null)
+                    return;
+                Texts.Add(f.Text + " " + string.Join(" ", All(f).Where(c => c is Label || c is TextBox).Select(c => c.Text)));
+                if (Press != null && f.Controls.Find(Press.Last(), true).Any(c => c.Visible))
+                {
+                    foreach (string name in Press)
                     {
-                        Texts.Add(string.Join(" ", f.Controls.OfType<Label>().Select(l => l.Text)));
-                        if (Input != null && f.Controls.OfType<TextBox>().Any())
-                        {
-                            f.Controls.OfType<RadioButton>().ElementAt(Option).Checked = true;
-                            f.Controls.OfType<TextBox>().Single().Text = Input;
-                        }
-                        f.DialogResult = Texts.Count <= results.Length ? results[Texts.Count - 1] : DialogResult.OK;
-                        return;
+                        Control c = f.Controls.Find(name, true)[0];
+                        if (c is RadioButton) ((RadioButton)c).Checked = true; else ((Button)c).PerformClick();
                     }
+                    return;
+                }
+                ComboBox fileName = f.Controls.OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDown);
+                if (Input != null && fileName != null && f.AcceptButton != null)
+                {
+                    fileName.Text = Input;
+                    ((Button)f.AcceptButton).PerformClick();
+                    return;
+                }
+                if (Input != null && f.Controls.OfType<TextBox>().Any())
+                {
+                    f.Controls.OfType<RadioButton>().ElementAt(Option).Checked = true;
+                    f.Controls.OfType<TextBox>().Single().Text = Input;
+                }
+                f.DialogResult = Texts.Count <= results.Length ? results[Texts.Count - 1] : DialogResult.OK;
             };
             timer.Start();
         }

@@ -95,10 +95,7 @@ namespace Tests
         static Install002 SetUp(string setupAlready, int smtpPort)
         {
             Install002 install = new Install002();
-            Directory.CreateDirectory(Path.Combine(install.Folder, "Orders"));
-            Directory.CreateDirectory(Path.Combine(install.Folder, "Templates"));
-            foreach (string f in Directory.GetFiles(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Templates")))
-                File.Copy(f, Path.Combine(install.Folder, "Templates", Path.GetFileName(f)));
+            install.CopyTemplates();
             Module1.interSetupAlerady = setupAlready;
             Module1.emailLauncher = "0";
             Module1.mySmtp = "127.0.0.1";
@@ -129,7 +126,7 @@ namespace Tests
         }
 
         // the text the flattened fields left in the PDF's content streams
-        static string PdfText(string file)
+        internal static string PdfText(string file)
         {
             iTextSharp.text.pdf.PdfReader r = new iTextSharp.text.pdf.PdfReader(file);
             StringBuilder sb = new StringBuilder();

@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -7,7 +8,7 @@ using Xunit;
 
 namespace Tests
 {
-    // T5, T6, T7/T9, T13, T23 through frmMain's menu items and the order form's buttons, on an
+    // T5–T9, T11–T13, T22, T23 through frmMain's menu items and the order form's buttons, on an
     // install with three orders: 1 and 2 of last week, 3 of today.
     public class OrderJobsTests
     {
@@ -139,6 +140,80 @@ namespace Tests
             Assert.Equal(2L, install.Sql("SELECT COUNT(*) FROM envio"));
             // one up for the save, one down for the delete
             Assert.Equal("3", install.Setting("Orders", "countOrder"));
+        }
+
+        // T8: Auftragsbearbeitung abbrechen during a change shows the order as stored again and
+        // ends the editing; during a new order it stores nothing and goes back to the last order.
+        [Fact]
+        public void AbandonChangeAndNewOrder()
+        {
+            using (new Answers())
+            using (frmMain frm = Start())
+            {
+                Form orders = Orders(frm);
+                Menu(frm, "mnuMainAufModify");
+                Get(orders, "txtInstr").Text = "Bitte klingeln";
+                Menu(frm, "mnuMainAufCancel");
+                Assert.Equal("", Get(orders, "txtInstr").Text);
+                Assert.False(Get(orders, "btnSpeichern").Enabled);
+
+                Menu(frm, "mnuMainAufNew");
+                Get(orders, "txtEmpFirma").Text = "Gamma SA";
+                Menu(frm, "mnuMainAufCancel");
+                Assert.Equal("3", Get(orders, "lblAuftragNr").Text);
+                Assert.Equal("Alpha SARL", Get(orders, "txtEmpFirma").Text);
+            }
+            Assert.Equal(DBNull.Value, install.Sql("SELECT instruktion FROM complemento WHERE numero=3"));
+            Assert.Equal(3L, install.Sql("SELECT COUNT(*) FROM versandauftrag"));
+            Assert.Equal(0L, install.Sql("SELECT COUNT(*) FROM empfanger WHERE firma='Gamma SA'"));
+        }
+
+        // T11 and T12: Auftrag drucken opens the preview on the shown order's PDF, or says that it
+        // is missing; Gesendete Aufträge anschauen opens it on the PDF picked in Orders\.
+        [Fact]
+        public void PrintAndSentOrdersOpenThePreview()
+        {
+            install.CopyTemplates();
+            string pdf = Path.Combine(install.Folder, "Orders", "auft-3.pdf");
+            File.Copy(Path.Combine(install.Folder, "Templates", "ShippingOrder.pdf"), pdf);
+            using (var answers = new Answers { Input = pdf })
+            using (frmMain frm = Start())
+            {
+                Menu(frm, "mnuMainAufPrint");
+                Assert.Contains("Auftrag drucken", answers.Texts[0]);
+                Assert.Contains("auft-3.pdf", answers.Texts[0]);
+
+                Click(Orders(frm), "btnPrev");
+                Menu(frm, "tbarPrint");
+                Assert.Contains("Die Datei wurde nicht gefunden", answers.Texts[1]);
+                Assert.Contains("auft-2.pdf", answers.Texts[1]);
+
+                Menu(frm, "mnuMainToolsOrdersView");
+                Assert.Contains("Gesendete Auftrag", answers.Texts.Last());
+                Assert.Contains(pdf + "\n\n1 Seite(n)", answers.Texts.Last());
+            }
+        }
+
+        // T22: the Hilfe menu's windows as frmMain opens them: the two PDFs in the preview, AGB and
+        // Datenschutz with their texts, Info with the product.
+        [Fact]
+        public void HelpWindows()
+        {
+            install.CopyTemplates();
+            foreach (string text in new[] { "agb.txt", "datenschutz.txt" })
+                File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, text), Path.Combine(install.Folder, text));
+            using (var answers = new Answers())
+            using (frmMain frm = Start())
+            {
+                foreach (string item in new[] { "mnuMainHelpInfoInvoice", "mnuMainHelpSampleInvoice", "mnuMainHelpAGB", "mnuMainPrivacy", "mnuMainHelpAbout" })
+                    Menu(frm, item);
+                Assert.Equal(5, answers.Texts.Count);
+                Assert.Contains("PR-preparation.pdf", answers.Texts[0]);
+                Assert.Contains("PI-Sample.pdf", answers.Texts[1]);
+                Assert.Contains("Platzhalter: Hier steht der Text der Allgemeinen Geschäftsbedingungen.", answers.Texts[2]);
+                Assert.Contains("Platzhalter: Hier steht die Datenschutzerklärung.", answers.Texts[3]);
+                Assert.Contains("Version", answers.Texts[4]);
+            }
         }
 
         // T13: Frachtbrief-Nr. eingeben (F5) stores the number in capitals with the courier picked,
