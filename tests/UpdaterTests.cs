@@ -69,13 +69,14 @@ namespace Tests
             return folder;
         }
 
-        // Runs Fortfahren on the install with the new files in the temp folder and the desktop in the install.
-        static frmMainUpdate Update(string folder)
+        // Runs Fortfahren on the install with the new files (but leaveOut) in the temp folder and the desktop in the install.
+        static frmMainUpdate Update(string folder, string leaveOut = null)
         {
             string temp = Path.GetTempPath();
             BuildExe(temp, "3.0.0.9");
             foreach (string file in new[] { "export.exe", "garlevikInputBox.dll", "ShippingOrder.pdf", "ShippingOrderIm.pdf" })
-                File.WriteAllText(Path.Combine(temp, file), "neu");
+                if (file != leaveOut)
+                    File.WriteAllText(Path.Combine(temp, file), "neu");
             Environment.SetEnvironmentVariable("XDG_DESKTOP_DIR", folder);
             try
             {
@@ -146,6 +147,17 @@ namespace Tests
             Assert.Equal("Das Feld 'imexp' existiert bereits.\n\nDie Aktualisiereung wird fortgesetzt.", Control<Label>(form, "lblErrorMessage").Text);
             Assert.Equal("Die Aktualisierung wurde erfolgreich durchgeführt", Control<Label>(form, "lblMessage").Text);
             Assert.Equal(2, RowsWith(folder, "imexp = 'E'"));
+        }
+
+        [Fact]
+        public void MissingNewFileAbortsTheUpdateAndPutsTheBackupBack()
+        {
+            string folder = OldInstall("ALTER TABLE versandauftrag DROP COLUMN imexp; ALTER TABLE complemento DROP COLUMN courier;");
+            var form = Update(folder, "ShippingOrderIm.pdf");
+            Assert.Contains("abgebrochen", Control<Label>(form, "lblErrorMessage").Text);
+            Assert.Equal("3.0.0.1", System.Diagnostics.FileVersionInfo.GetVersionInfo(Path.Combine(folder, ExeName)).FileVersion);
+            foreach (string file in new[] { "garlevikInputBox.dll", "Templates/ShippingOrder.pdf", "Templates/ShippingOrderIm.pdf" })
+                Assert.Equal("alt", File.ReadAllText(Path.Combine(folder, file)));
         }
     }
 }

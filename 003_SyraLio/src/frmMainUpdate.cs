@@ -37,7 +37,7 @@ namespace SyraLio
                 {
 					selectedFile = openFileDialog.FileName;
 					thePath = getOnlyPath(selectedFile);
-					currentVersion = this.FileVersion(thePath + "\\ALTADEX Versandsoftware NET.exe");   
+					currentVersion = this.FileVersion(selectedFile);   
 				}
                 else
                 {
@@ -130,10 +130,10 @@ namespace SyraLio
                     Application.DoEvents();
 					System.Threading.Thread.Sleep(2000);	//milliseconds
 					//ADD COLUMN
+					string odbcString = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + this.thePath + "\\LZL.mdb";
+					OleDbConnection myConnection = new OleDbConnection(odbcString);
 					try
 					{
-						string odbcString = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + this.thePath + "\\LZL.mdb";
-						OleDbConnection myConnection = new OleDbConnection(odbcString);
 						myConnection.Open();
 
 						OleDbCommand updateCmd = new OleDbCommand("ALTER TABLE versandauftrag ADD COLUMN imexp VARCHAR(1)", myConnection);
@@ -169,6 +169,7 @@ namespace SyraLio
                     }
                     finally
                     {
+                        myConnection.Dispose();
                         progressBar1.Value = 40;
                         progressBar1.Refresh();
                     }
@@ -176,10 +177,10 @@ namespace SyraLio
                     lblMessage.Text = "Tabellenstruktur [Complemento] wird geändert...";
                     Application.DoEvents();
                     System.Threading.Thread.Sleep(2000);    //milliseconds
+					odbcString = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + this.thePath + "\\LZL.mdb";
+					myConnection = new OleDbConnection(odbcString);
 					try
 					{
-						string odbcString = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + this.thePath + "\\LZL.mdb";
-						OleDbConnection myConnection = new OleDbConnection(odbcString);
 						myConnection.Open();
 
                         OleDbCommand updateCmd = new OleDbCommand("ALTER TABLE complemento ADD COLUMN courier VARCHAR(3)", myConnection);
@@ -211,6 +212,7 @@ namespace SyraLio
                     }
                     finally
                     {
+                        myConnection.Dispose();
                         progressBar1.Value = 40;
                         progressBar1.Refresh();
                     }
@@ -218,10 +220,10 @@ namespace SyraLio
                     lblMessage.Text = "Daten werden aktualisiert...";
                     Application.DoEvents();
                     System.Threading.Thread.Sleep(2000);    //milliseconds
+                    odbcString = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + this.thePath + "\\LZL.mdb";
+                    myConnection = new OleDbConnection(odbcString);
                     try
 					{
-						string odbcString = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + this.thePath + "\\LZL.mdb";
-						OleDbConnection myConnection = new OleDbConnection(odbcString);
 						myConnection.Open();
 
 						OleDbCommand updateCmd = new OleDbCommand("UPDATE versandauftrag SET imexp='E'", myConnection);
@@ -253,6 +255,7 @@ namespace SyraLio
                     }
                     finally
                     {
+                        myConnection.Dispose();
                         progressBar1.Value = 40;
                         progressBar1.Refresh();
                     }
@@ -264,26 +267,39 @@ namespace SyraLio
                     Application.DoEvents();
                     System.Threading.Thread.Sleep(2000);    //milliseconds
 					string dwonloadFolder = Path.GetTempPath();
-					sourcePath = dwonloadFolder + "\\ALTADEX Versandsoftware NET.exe";
-					targetPath = Path.Combine(thePath, "ALTADEX Versandsoftware NET.exe");
-					File.Copy(sourcePath, targetPath, true);
+					try
+					{
+						sourcePath = dwonloadFolder + "\\ALTADEX Versandsoftware NET.exe";
+						targetPath = Path.Combine(thePath, "ALTADEX Versandsoftware NET.exe");
+						File.Copy(sourcePath, targetPath, true);
 
-					progressBar1.Value = 80;
-                    progressBar1.Refresh();
-                    System.Threading.Thread.Sleep(2000);    //milliseconds
+						progressBar1.Value = 80;
+                        progressBar1.Refresh();
+                        System.Threading.Thread.Sleep(2000);    //milliseconds
 
-					sourcePath = dwonloadFolder + "\\export.exe";
-					targetPath = Path.Combine(thePath, "export.exe");
-					File.Copy(sourcePath, targetPath, true);
-					sourcePath = dwonloadFolder + "\\garlevikInputBox.dll";
-					targetPath = Path.Combine(thePath, "garlevikInputBox.dll");
-					File.Copy(sourcePath, targetPath, true);
-					sourcePath = dwonloadFolder + "\\ShippingOrderIm.pdf";
-					targetPath = Path.Combine(thePath + "\\Templates", "ShippingOrderIm.pdf");
-					File.Copy(sourcePath, targetPath, true);
-					sourcePath = dwonloadFolder + "\\ShippingOrder.pdf";
-					targetPath = Path.Combine(thePath + "\\Templates", "ShippingOrder.pdf");
-					File.Copy(sourcePath, targetPath, true);
+						sourcePath = dwonloadFolder + "\\export.exe";
+						targetPath = Path.Combine(thePath, "export.exe");
+						File.Copy(sourcePath, targetPath, true);
+						sourcePath = dwonloadFolder + "\\garlevikInputBox.dll";
+						targetPath = Path.Combine(thePath, "garlevikInputBox.dll");
+						File.Copy(sourcePath, targetPath, true);
+						sourcePath = dwonloadFolder + "\\ShippingOrderIm.pdf";
+						targetPath = Path.Combine(thePath + "\\Templates", "ShippingOrderIm.pdf");
+						File.Copy(sourcePath, targetPath, true);
+						sourcePath = dwonloadFolder + "\\ShippingOrder.pdf";
+						targetPath = Path.Combine(thePath + "\\Templates", "ShippingOrder.pdf");
+						File.Copy(sourcePath, targetPath, true);
+					}
+					catch (Exception ex)
+					{
+						restoreBackup("ALTADEX Versandsoftware NET.exe", "LZL.mdb", "garlevikInputBox.dll", "ShippingOrder.pdf", "ShippingOrderIm.pdf");
+						btnClose.Text = "Schliessen";
+						btnClose.Refresh();
+						btnContinue.Enabled = false;
+						lblErrorMessage.Text = "Zulauffehler:\n" + ex.Message + "\n\nDie Aktualisiereung wurde abgebrochen.";
+						lblErrorMessage.Visible = true;
+						return;
+					}
 
 					System.Threading.Thread.Sleep(2000);	//milliseconds
                     progressBar1.Value = 90;
@@ -343,10 +359,10 @@ namespace SyraLio
 					Application.DoEvents();
 					System.Threading.Thread.Sleep(2000);	//milliseconds
 															//ADD COLUMN
+					string odbcString = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + this.thePath + "\\LZL.mdb";
+					OleDbConnection myConnection = new OleDbConnection(odbcString);
 					try
 					{
-						string odbcString = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + this.thePath + "\\LZL.mdb";
-						OleDbConnection myConnection = new OleDbConnection(odbcString);
 						myConnection.Open();
 
 						OleDbCommand updateCmd = new OleDbCommand("ALTER TABLE complemento ADD COLUMN courier VARCHAR(3)", myConnection);
@@ -378,6 +394,7 @@ namespace SyraLio
 					}
 					finally
 					{
+						myConnection.Dispose();
 						progressBar1.Value = 40;
 						progressBar1.Refresh();
 					}
@@ -390,26 +407,39 @@ namespace SyraLio
 					Application.DoEvents();
 					System.Threading.Thread.Sleep(2000);	//milliseconds
 					string dwonloadFolder = Path.GetTempPath();
-					sourcePath = dwonloadFolder + "\\ALTADEX Versandsoftware NET.exe";
-					targetPath = Path.Combine(thePath, "ALTADEX Versandsoftware NET.exe");
-					File.Copy(sourcePath, targetPath, true);
+					try
+					{
+						sourcePath = dwonloadFolder + "\\ALTADEX Versandsoftware NET.exe";
+						targetPath = Path.Combine(thePath, "ALTADEX Versandsoftware NET.exe");
+						File.Copy(sourcePath, targetPath, true);
 
-					progressBar1.Value = 80;
-					progressBar1.Refresh();
-					System.Threading.Thread.Sleep(2000);    //milliseconds
+						progressBar1.Value = 80;
+						progressBar1.Refresh();
+						System.Threading.Thread.Sleep(2000);    //milliseconds
 
-					sourcePath = dwonloadFolder + "\\export.exe";
-					targetPath = Path.Combine(thePath, "export.exe");
-					File.Copy(sourcePath, targetPath, true);
-					sourcePath = dwonloadFolder + "\\garlevikInputBox.dll";
-					targetPath = Path.Combine(thePath, "garlevikInputBox.dll");
-					File.Copy(sourcePath, targetPath, true);
-					sourcePath = dwonloadFolder + "\\ShippingOrder.pdf";
-					targetPath = Path.Combine(thePath + "\\Templates", "ShippingOrder.pdf");
-					File.Copy(sourcePath, targetPath, true);
-					sourcePath = dwonloadFolder + "\\ShippingOrderIm.pdf";
-					targetPath = Path.Combine(thePath + "\\Templates", "ShippingOrderIm.pdf");
-					File.Copy(sourcePath, targetPath, true);
+						sourcePath = dwonloadFolder + "\\export.exe";
+						targetPath = Path.Combine(thePath, "export.exe");
+						File.Copy(sourcePath, targetPath, true);
+						sourcePath = dwonloadFolder + "\\garlevikInputBox.dll";
+						targetPath = Path.Combine(thePath, "garlevikInputBox.dll");
+						File.Copy(sourcePath, targetPath, true);
+						sourcePath = dwonloadFolder + "\\ShippingOrder.pdf";
+						targetPath = Path.Combine(thePath + "\\Templates", "ShippingOrder.pdf");
+						File.Copy(sourcePath, targetPath, true);
+						sourcePath = dwonloadFolder + "\\ShippingOrderIm.pdf";
+						targetPath = Path.Combine(thePath + "\\Templates", "ShippingOrderIm.pdf");
+						File.Copy(sourcePath, targetPath, true);
+					}
+					catch (Exception ex)
+					{
+						restoreBackup("ALTADEX Versandsoftware NET.exe", "export.exe", "LZL.mdb", "garlevikInputBox.dll", "ShippingOrder.pdf", "ShippingOrderIm.pdf");
+						btnClose.Text = "Schliessen";
+						btnClose.Refresh();
+						btnContinue.Enabled = false;
+						lblErrorMessage.Text = "Zulauffehler:\n" + ex.Message + "\n\nDie Aktualisiereung wurde abgebrochen.";
+						lblErrorMessage.Visible = true;
+						return;
+					}
 
 					System.Threading.Thread.Sleep(2000);    //milliseconds
 					progressBar1.Value = 90;
@@ -467,10 +497,10 @@ namespace SyraLio
 					Application.DoEvents();
 					System.Threading.Thread.Sleep(2000);	//milliseconds
 															//ADD COLUMN
+					string odbcString = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + this.thePath + "\\LZL.mdb";
+					OleDbConnection myConnection = new OleDbConnection(odbcString);
 					try
 					{
-						string odbcString = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + this.thePath + "\\LZL.mdb";
-						OleDbConnection myConnection = new OleDbConnection(odbcString);
 						myConnection.Open();
 
 						OleDbCommand updateCmd = new OleDbCommand("ALTER TABLE complemento ADD COLUMN courier VARCHAR(3)", myConnection);
@@ -503,6 +533,7 @@ namespace SyraLio
 					}
 					finally
 					{
+						myConnection.Dispose();
 						progressBar1.Value = 40;
 						progressBar1.Refresh();
 					}
@@ -515,23 +546,36 @@ namespace SyraLio
 					Application.DoEvents();
 					System.Threading.Thread.Sleep(2000);	//milliseconds
 					string dwonloadFolder = Path.GetTempPath();
-					sourcePath = dwonloadFolder + "\\ALTADEX Versandsoftware NET.exe";
-					targetPath = Path.Combine(thePath, "ALTADEX Versandsoftware NET.exe");
-					File.Copy(sourcePath, targetPath, true);
+					try
+					{
+						sourcePath = dwonloadFolder + "\\ALTADEX Versandsoftware NET.exe";
+						targetPath = Path.Combine(thePath, "ALTADEX Versandsoftware NET.exe");
+						File.Copy(sourcePath, targetPath, true);
 
-					progressBar1.Value = 80;
-					progressBar1.Refresh();
-					System.Threading.Thread.Sleep(2000);    //milliseconds
+						progressBar1.Value = 80;
+						progressBar1.Refresh();
+						System.Threading.Thread.Sleep(2000);    //milliseconds
 
-					sourcePath = dwonloadFolder + "\\garlevikInputBox.dll";
-					targetPath = Path.Combine(thePath, "garlevikInputBox.dll");
-					File.Copy(sourcePath, targetPath, true);
-					sourcePath = dwonloadFolder + "\\ShippingOrder.pdf";
-					targetPath = Path.Combine(thePath + "\\Templates", "ShippingOrder.pdf");
-					File.Copy(sourcePath, targetPath, true);
-					sourcePath = dwonloadFolder + "\\ShippingOrderIm.pdf";
-					targetPath = Path.Combine(thePath + "\\Templates", "ShippingOrderIm.pdf");
-					File.Copy(sourcePath, targetPath, true);
+						sourcePath = dwonloadFolder + "\\garlevikInputBox.dll";
+						targetPath = Path.Combine(thePath, "garlevikInputBox.dll");
+						File.Copy(sourcePath, targetPath, true);
+						sourcePath = dwonloadFolder + "\\ShippingOrder.pdf";
+						targetPath = Path.Combine(thePath + "\\Templates", "ShippingOrder.pdf");
+						File.Copy(sourcePath, targetPath, true);
+						sourcePath = dwonloadFolder + "\\ShippingOrderIm.pdf";
+						targetPath = Path.Combine(thePath + "\\Templates", "ShippingOrderIm.pdf");
+						File.Copy(sourcePath, targetPath, true);
+					}
+					catch (Exception ex)
+					{
+						restoreBackup("ALTADEX Versandsoftware NET.exe", "LZL.mdb", "garlevikInputBox.dll", "ShippingOrder.pdf", "ShippingOrderIm.pdf");
+						btnClose.Text = "Schliessen";
+						btnClose.Refresh();
+						btnContinue.Enabled = false;
+						lblErrorMessage.Text = "Zulauffehler:\n" + ex.Message + "\n\nDie Aktualisiereung wurde abgebrochen.";
+						lblErrorMessage.Visible = true;
+						return;
+					}
 
 					progressBar1.Value = 90;
 					progressBar1.Refresh();
@@ -590,20 +634,33 @@ namespace SyraLio
 					Application.DoEvents();
 					System.Threading.Thread.Sleep(2000);	//milliseconds
 					string dwonloadFolder = Path.GetTempPath();
-					sourcePath = dwonloadFolder + "\\ALTADEX Versandsoftware NET.exe";
-					targetPath = Path.Combine(thePath, "ALTADEX Versandsoftware NET.exe");
-					File.Copy(sourcePath, targetPath, true);
+					try
+					{
+						sourcePath = dwonloadFolder + "\\ALTADEX Versandsoftware NET.exe";
+						targetPath = Path.Combine(thePath, "ALTADEX Versandsoftware NET.exe");
+						File.Copy(sourcePath, targetPath, true);
 
-					progressBar1.Value = 80;
-					progressBar1.Refresh();
-					System.Threading.Thread.Sleep(2000);    //milliseconds
+						progressBar1.Value = 80;
+						progressBar1.Refresh();
+						System.Threading.Thread.Sleep(2000);    //milliseconds
 
-					sourcePath = dwonloadFolder + "\\ShippingOrder.pdf";
-					targetPath = Path.Combine(thePath + "\\Templates", "ShippingOrder.pdf");
-					File.Copy(sourcePath, targetPath, true);
-					sourcePath = dwonloadFolder + "\\ShippingOrderIm.pdf";
-					targetPath = Path.Combine(thePath + "\\Templates", "ShippingOrderIm.pdf");
-					File.Copy(sourcePath, targetPath, true);
+						sourcePath = dwonloadFolder + "\\ShippingOrder.pdf";
+						targetPath = Path.Combine(thePath + "\\Templates", "ShippingOrder.pdf");
+						File.Copy(sourcePath, targetPath, true);
+						sourcePath = dwonloadFolder + "\\ShippingOrderIm.pdf";
+						targetPath = Path.Combine(thePath + "\\Templates", "ShippingOrderIm.pdf");
+						File.Copy(sourcePath, targetPath, true);
+					}
+					catch (Exception ex)
+					{
+						restoreBackup("ALTADEX Versandsoftware NET.exe", "ShippingOrder.pdf", "ShippingOrderIm.pdf");
+						btnClose.Text = "Schliessen";
+						btnClose.Refresh();
+						btnContinue.Enabled = false;
+						lblErrorMessage.Text = "Zulauffehler:\n" + ex.Message + "\n\nDie Aktualisiereung wurde abgebrochen.";
+						lblErrorMessage.Visible = true;
+						return;
+					}
 
 					System.Threading.Thread.Sleep(2000);    //milliseconds
 					progressBar1.Value = 90;
@@ -656,9 +713,22 @@ namespace SyraLio
 					Application.DoEvents();
 					System.Threading.Thread.Sleep(2000);	//milliseconds
 					string dwonloadFolder = Path.GetTempPath();
-					sourcePath = dwonloadFolder + "\\ALTADEX Versandsoftware NET.exe";
-					targetPath = Path.Combine(thePath, "ALTADEX Versandsoftware NET.exe");
-					File.Copy(sourcePath, targetPath, true);
+					try
+					{
+						sourcePath = dwonloadFolder + "\\ALTADEX Versandsoftware NET.exe";
+						targetPath = Path.Combine(thePath, "ALTADEX Versandsoftware NET.exe");
+						File.Copy(sourcePath, targetPath, true);
+					}
+					catch (Exception ex)
+					{
+						restoreBackup("ALTADEX Versandsoftware NET.exe");
+						btnClose.Text = "Schliessen";
+						btnClose.Refresh();
+						btnContinue.Enabled = false;
+						lblErrorMessage.Text = "Zulauffehler:\n" + ex.Message + "\n\nDie Aktualisiereung wurde abgebrochen.";
+						lblErrorMessage.Visible = true;
+						return;
+					}
 
 					progressBar1.Value = 80;
 					progressBar1.Refresh();
@@ -719,19 +789,32 @@ namespace SyraLio
                     Application.DoEvents();
                     System.Threading.Thread.Sleep(2000);	//milliseconds
                     string dwonloadFolder = Path.GetTempPath();
-                    sourcePath = dwonloadFolder + "\\ALTADEX Versandsoftware NET.exe";
-                    targetPath = Path.Combine(thePath, "ALTADEX Versandsoftware NET.exe");
-                    File.Copy(sourcePath, targetPath, true);
+                    try
+                    {
+                        sourcePath = dwonloadFolder + "\\ALTADEX Versandsoftware NET.exe";
+                        targetPath = Path.Combine(thePath, "ALTADEX Versandsoftware NET.exe");
+                        File.Copy(sourcePath, targetPath, true);
 
-                    progressBar1.Value = 80;
-                    progressBar1.Refresh();
-                    System.Threading.Thread.Sleep(2000);    //milliseconds
-                    sourcePath = dwonloadFolder + "\\ShippingOrder.pdf";
-                    targetPath = Path.Combine(thePath + "\\Templates", "ShippingOrder.pdf");
-                    File.Copy(sourcePath, targetPath, true);
-                    sourcePath = dwonloadFolder + "\\ShippingOrderIm.pdf";
-                    targetPath = Path.Combine(thePath + "\\Templates", "ShippingOrderIm.pdf");
-                    File.Copy(sourcePath, targetPath, true);
+                        progressBar1.Value = 80;
+                        progressBar1.Refresh();
+                        System.Threading.Thread.Sleep(2000);    //milliseconds
+                        sourcePath = dwonloadFolder + "\\ShippingOrder.pdf";
+                        targetPath = Path.Combine(thePath + "\\Templates", "ShippingOrder.pdf");
+                        File.Copy(sourcePath, targetPath, true);
+                        sourcePath = dwonloadFolder + "\\ShippingOrderIm.pdf";
+                        targetPath = Path.Combine(thePath + "\\Templates", "ShippingOrderIm.pdf");
+                        File.Copy(sourcePath, targetPath, true);
+                    }
+                    catch (Exception ex)
+                    {
+                        restoreBackup("ALTADEX Versandsoftware NET.exe", "ShippingOrder.pdf", "ShippingOrderIm.pdf");
+                        btnClose.Text = "Schliessen";
+                        btnClose.Refresh();
+                        btnContinue.Enabled = false;
+                        lblErrorMessage.Text = "Zulauffehler:\n" + ex.Message + "\n\nDie Aktualisiereung wurde abgebrochen.";
+                        lblErrorMessage.Visible = true;
+                        return;
+                    }
 
                     System.Threading.Thread.Sleep(2000);    //milliseconds
                     progressBar1.Value = 90;
@@ -789,6 +872,21 @@ namespace SyraLio
                     {IWshRuntimeLibrary.IWshShortcut shortcut = (IWshRuntimeLibrary.IWshShortcut)shell.CreateShortcut(userDesktopDir + "\\ALTADEX Preisabfrage [ online ].lnk"); shortcut.TargetPath = this.thePath + "//preisabfrageOnline.exe";
                         shortcut.Description = "ALTADEX online Preisabfrage"; shortcut.Save();
                     }
+                }
+            }
+        }
+        // Copies the named backups from BCKs back into the install (ShippingOrder*.pdf into Templates, the others into thePath)
+        private void restoreBackup(params string[] fileNames)
+        {
+            foreach (string fileName in fileNames)
+            {
+                try
+                {
+                    File.Copy(Path.Combine(thePath + "\\BCKs", fileName), Path.Combine(fileName.StartsWith("ShippingOrder") ? thePath + "\\Templates" : thePath, fileName), true);
+                }
+                catch (IOException)
+                {
+                    // cannot be put back, e.g. still locked and so never overwritten: go on with the others
                 }
             }
         }
