@@ -25,9 +25,9 @@ namespace Tests
             Get<TextBox>(form, "txtEmpLand").Text = land;
         }
 
-        // First start: the form opens for a new receiver; a missing street is refused with its
-        // message, then the receiver is stored and the settings marked, and a second new receiver
-        // in the same opening is stored too.
+        // First start: the form opens for a new receiver, and Abbrechen and the arrows find no row;
+        // a missing street is refused with its message, then the receiver is stored and the
+        // settings marked, and a second new receiver in the same opening is stored too.
         [Fact]
         public void FirstReceiverNeedsStreetAndMarksSettings()
         {
@@ -37,6 +37,9 @@ namespace Tests
             using (var form = new frmEmpfanger())
             {
                 form.Show();
+                Click(form, "btnCancel");
+                Click(form, "btnNext");
+                Click(form, "btnNew");
                 Fill(form, "Müller GmbH", "", "Berlin", "Deutschland");
                 Click(form, "btnSave");
                 Assert.Contains("STRASSE", Assert.Single(answers.Texts));
@@ -97,6 +100,29 @@ namespace Tests
             }
             Assert.Equal(0L, install.Sql("SELECT COUNT(*) FROM empfanger WHERE firma='Zeta AG'"));
             Assert.Equal(1L, install.Sql("SELECT COUNT(*) FROM empfanger WHERE firma='Alpha KG'"));
+        }
+
+        // After a delete the form shows the receiver now in its place, so a change goes to that one.
+        [Fact]
+        public void DeleteShowsTheNextReceiver()
+        {
+            var install = new Install002();
+            install.Sql("INSERT INTO empfanger (firma, strasse, ort, land) VALUES ('Alpha KG', 'Weg 2', 'Hamburg', 'Deutschland');"
+                + "INSERT INTO empfanger (firma, strasse, ort, land) VALUES ('Beta AG', 'Ring 1', 'Basel', 'Schweiz')");
+            install.SetSetting("main", "firstReceiverAlready", "yes");
+            Module1.firstReceiverReady = "yes";
+            using (new Answers(DialogResult.Yes))
+            using (var form = new frmEmpfanger())
+            {
+                form.Show();
+                Click(form, "btnDelete");
+                Assert.Equal("Beta AG", Get<TextBox>(form, "txtEmpFirma").Text);
+                Click(form, "btnChange");
+                Get<TextBox>(form, "txtEmpLand").Text = "CH";
+                Click(form, "btnSave");
+            }
+            Assert.Equal("Basel|CH", install.Sql("SELECT ort || '|' || land FROM empfanger WHERE firma='Beta AG'"));
+            Assert.Equal(0L, install.Sql("SELECT COUNT(*) FROM empfanger WHERE firma='Alpha KG'"));
         }
 
         // With a single receiver at opening, deleting it is refused.

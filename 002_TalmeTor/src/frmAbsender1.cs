@@ -269,6 +269,8 @@ namespace TalmeTor
       }
       catch ( Exception ex )
       {
+        // a refused delete leaves the row in the table, not marked as deleted
+        dt.RejectChanges();
         System.Windows.Forms.MessageBox.Show( ex.Message );
       }
     }

@@ -35,9 +35,11 @@ namespace TalmeTor
 
       this.WindowState = FormWindowState.Normal;
 
-      // On first use, the form opens straight in New mode, and no adapter or table is loaded.
+      // On first use, the form opens straight in New mode, and no adapter is loaded; an empty table
+      // stands in until the first receiver is saved, so Cancel and the arrows find no row.
       if ( asModule.firstReceiverReady == "no" )
       {
+        dt = new System.Data.DataTable();
         btnNew_Click( null, null );
       }
       else
@@ -305,9 +307,20 @@ namespace TalmeTor
         myComando.Parameters.AddWithValue( "?", this.txtEmpLand.Text );
         myComando.Parameters.AddWithValue( "?", this.txtEmpFax.Text );
         myComando.Parameters.AddWithValue( "?", this.txtEmpEmail.Text );
-        myConexion.Open();
-        myComando.ExecuteNonQuery();
-        myConexion.Close();
+        try
+        {
+          myConexion.Open();
+          myComando.ExecuteNonQuery();
+        }
+        catch ( Exception ex )
+        {
+          System.Windows.Forms.MessageBox.Show( ex.Message );
+          return;
+        }
+        finally
+        {
+          myConexion.Close();
+        }
         // firstReceiverAlready is set to "yes" and the count to 1. The flag is then read back into
         // asModule, and Load runs again on the adapter path, so the next New has its table.
         mCfg = new ConfigXml( asModule.mainPath + @"\mainSetting.cfg", true );
@@ -335,6 +348,7 @@ namespace TalmeTor
               mCont = Convert.ToInt32( mCfg.GetValue( "receiver", "countReceiver", "" ) );
               mCfg = new ConfigXml( asModule.mainPath + @"\mainSetting.cfg", true );
               mCont++;
+              foundReceiver = mCont;
               mCfg.SetValue( "receiver", "countReceiver", mCont );
               // The saved count is one more than the value read back; a missing or non-numeric
               // countReceiver makes Convert.ToInt32 throw, and the catch then shows the message
@@ -396,9 +410,8 @@ namespace TalmeTor
       {
         if ( fila < 0 || fila > dt.Rows.Count - 1 )
           return;
-        // foundReceiver is set only in the load event from the row count at that time. Adding or
-        // deleting rows afterwards does not change it, so this guard reflects the count at
-        // opening.
+        // foundReceiver is the receiver count kept in the settings: Load sets it from the row
+        // count, and New and Delete move it with each row stored or deleted.
         if ( foundReceiver == 1 )
         {
           theMessage = theMessageBox.Show( 250, 125, "Einzelner Empfänger kann nicht gelöscht werden", "Altadex Express", theMessageBox.CYButtons.OK, theMessageBox.CYIcon.Information );
@@ -407,10 +420,14 @@ namespace TalmeTor
         try
         {
           // Delete only marks the row; da.Update sends the DELETE and AcceptChanges then removes
-          // it from dt. If Update throws, the row stays marked as deleted in dt.
+          // it from dt. If Update throws, the catch takes the mark back.
           dt.Rows[fila].Delete();
           da.Update( dt );
           dt.AcceptChanges();
+          foundReceiver--;
+          mCfg = new ConfigXml( asModule.mainPath + @"\mainSetting.cfg", true );
+          mCfg.SetValue( "receiver", "countReceiver", foundReceiver );
+          mCfg.Save();
           //***** start refreshing the dataset ******
           if ( afterSearchOneRece )
           {
@@ -427,14 +444,18 @@ namespace TalmeTor
             txtSuchen.Text = "";
             btnFirst_Click( null, null );
           }
+          else
+            ifCancelPressed();  // the row now in the deleted one's place, or the new last row
           //***** end refreshing ******
         }
         catch ( System.Data.DBConcurrencyException cex )
         {
+          dt.RejectChanges();
           System.Windows.Forms.MessageBox.Show( "Zulauffehler:\n" + cex.Message );
         }
         catch ( Exception ex )
         {
+          dt.RejectChanges();
           System.Windows.Forms.MessageBox.Show( ex.Message );
         }
       }
