@@ -68,7 +68,47 @@ namespace Tests
         typeof( frmWorking ).GetMethod( "txtAbhFirma_KeyPress", BindingFlags.NonPublic | BindingFlags.Instance ).Invoke( order, new object[] { null, new KeyPressEventArgs( 'L' ) } );
         Get( order, "txtAbhFirma" ).Text = "Lag";
         Assert.Equal( "Lager Nord", ( (ListView)Get( order, "listViewEmpFound" ) ).Items.Cast<ListViewItem>().Single().Text );
+
+        // texts that match nothing, one with a bracket, then a match again: one set of columns
+        foreach ( string text in new[] { "Lagx", "L[", "La" } )
+        {
+          typeof( frmWorking ).GetMethod( "txtAbhFirma_KeyPress", BindingFlags.NonPublic | BindingFlags.Instance ).Invoke( order, new object[] { null, new KeyPressEventArgs( 'L' ) } );
+          Get( order, "txtAbhFirma" ).Text = text;
+        }
+        Assert.Single( ( (ListView)Get( order, "listViewEmpFound" ) ).Items );
+        Assert.Equal( 9, ( (ListView)Get( order, "listViewEmpFound" ) ).Columns.Count );
       }
+    }
+
+    // T18: the receiver lookup keeps one set of columns when the field is entered again and after
+    // a text that matched nothing.
+    [Fact]
+    public void ReceiverLookupKeepsOneSetOfColumns()
+    {
+      install.Sql( "INSERT INTO empfanger (firma, ort, land) VALUES ('Alpha KG', 'Hamburg', 'Deutschland')" );
+      Module1.firstReceiverReady = "yes";
+      Module1.newOrChangeM = 1;
+      Module1.empFoundM = 1;
+      Module1.activateEmpAutoSearch = false;
+      using ( var order = new frmWorking() )
+      {
+        var list = (ListView)Get( order, "listViewEmpFound" );
+        void Enter() => typeof( frmWorking ).GetMethod( "txtEmpFirma_Enter", BindingFlags.NonPublic | BindingFlags.Instance ).Invoke( order, new object[] { null, null } );
+        void Type( string text, int columns )
+        {
+          typeof( frmWorking ).GetMethod( "txtEmpFirma_KeyPress", BindingFlags.NonPublic | BindingFlags.Instance ).Invoke( order, new object[] { null, new KeyPressEventArgs( 'A' ) } );
+          Get( order, "txtEmpFirma" ).Text = text;
+          Assert.Equal( columns, list.Columns.Count );
+        }
+        Enter();
+        Type( "Al", 10 );
+        Enter();
+        Type( "Alp", 10 );
+        Type( "Q", 0 );
+        Type( "Al", 10 );
+        Assert.Equal( "Alpha KG", list.Items.Cast<ListViewItem>().Single().Text );
+      }
+      Module1.newOrChangeM = 0;
     }
 
     // Saved settings are in mainSetting.cfg and in Module1 at once, with setupAlready yes.

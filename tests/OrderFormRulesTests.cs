@@ -75,11 +75,22 @@ namespace Tests
                 frm.txtAbhoVon.Text = "25:00";
                 Run(frm, "txtAbhoVon_Leave", EventArgs.Empty);
                 Assert.Contains("Eine ungültige Zeit", answers.Texts[1]);
+
+                // an empty date counts as today; an end without a start is left for the start
+                frm.txtAbhoDate.Text = "";
+                frm.txtAbhoVon.Text = "23:59";
+                Run(frm, "txtAbhoVon_Leave", EventArgs.Empty);
+                Assert.Equal("01:59", frm.txtAbhoBis.Text);
+                frm.txtAbhoVon.Text = "";
+                frm.txtAbhoBis.Text = "10";
+                Run(frm, "txtAbhoBis_Leave", EventArgs.Empty);
+                Assert.Equal("10", frm.txtAbhoBis.Text);
+                Assert.Equal(2, answers.Texts.Count);
             }
         }
 
         // Count fields take digits (and Backspace) only; size fields also a decimal mark, typed
-        // as '.' or ',' and kept as ','.
+        // as '.' or ',' and kept as ','; a size that is no number stays as typed.
         [Fact]
         public void NumberFieldsDropOtherKeys()
         {
@@ -105,6 +116,12 @@ namespace Tests
                 letter = new KeyPressEventArgs('x');
                 Run(frm, "txtLcm_0_KeyPress", letter);
                 Assert.True(letter.Handled);
+
+                // two marks are no number: left as typed when the field is left
+                Control size = frm.Controls.Find("txtLcm_0", true)[0];
+                size.Text = ",,";
+                Run(frm, "txtLcm_0_Leave", EventArgs.Empty);
+                Assert.Equal(",,", size.Text);
             }
         }
     }

@@ -63,11 +63,12 @@ namespace Tests
 
         static void Click(Form form, string button) { ((Button)Get(form, button)).PerformClick(); }
 
-        // T5: first, next, previous, last; Aktualisieren brings in an order saved since.
+        // T5: first, next, previous, last; Aktualisieren brings in an order saved since. An order
+        // without pickup date and parcels shows them empty.
         [Fact]
         public void BrowseAndReload()
         {
-            using (new Answers())
+            using (var answers = new Answers())
             using (frmMain frm = Start())
             {
                 Form orders = Orders(frm);
@@ -82,21 +83,32 @@ namespace Tests
                 Click(orders, "btnLast");
                 Assert.Equal("3", Get(orders, "lblAuftragNr").Text);
 
-                install.Sql(Order(4, today, 3, "Beta Ltd", "Werkzeug"));
+                install.Sql(Order(4, today, 3, "Beta Ltd", "Werkzeug")
+                    + "UPDATE complemento SET abholzeitdatum=NULL WHERE numero=2; DELETE FROM envio WHERE numero=2");
                 Menu(frm, "tbarUpdate");
                 Assert.Equal("4", Get(orders, "lblAuftragNr").Text);
+
+                Click(orders, "btnFirst");
+                Click(orders, "btnNext");
+                Assert.Equal("", Get(orders, "txtAbhoDate").Text);
+                Assert.Equal("", Get(orders, "txtBez_0").Text);
+                Assert.Empty(answers.Texts);
             }
         }
 
         // T6: Auftrag suchen by receiver keeps only the orders whose receiver starts with the
-        // text; an empty text gets its message.
+        // text, and shows the first of them; an empty text gets its message.
         [Fact]
         public void SearchByReceiverPrefix()
         {
-            using (var answers = new Answers { Option = 1, Input = "be" })
+            using (var answers = new Answers { Option = 1, Input = "al" })
             using (frmMain frm = Start())
             {
                 Form orders = Orders(frm);
+                Menu(frm, "mnuMainAufSearch");
+                Assert.Equal("1", Get(orders, "lblAuftragNr").Text);
+
+                answers.Input = "be";
                 Menu(frm, "mnuMainAufSearch");
                 Assert.Equal("2", Get(orders, "lblAuftragNr").Text);
                 Click(orders, "btnNext");
@@ -140,6 +152,48 @@ namespace Tests
             Assert.Equal(2L, install.Sql("SELECT COUNT(*) FROM envio"));
             // one up for the save, one down for the delete
             Assert.Equal("3", install.Setting("Orders", "countOrder"));
+        }
+
+        // A change whose number fields hold no number: an invoice value is marked before saving; a
+        // size is saved as 0, and a line with only a weight gets 0 as its total.
+        [Fact]
+        public void ChangeWithFieldsThatHoldNoNumber()
+        {
+            using (var answers = new Answers())
+            using (frmMain frm = Start())
+            {
+                Form orders = Orders(frm);
+                Menu(frm, "mnuMainAufModify");
+                ((RadioButton)Get(orders, "rbtnWare")).Checked = true;
+                Get(orders, "txtArt_0").Text = "Kiste";
+                Get(orders, "txtBez_0").Text = "Teile";
+                Get(orders, "txtRechValue").Text = ",,";
+                Click(orders, "btnSpeichern");
+                Assert.Contains("Rechnungswert", Assert.Single(answers.Texts));
+
+                Get(orders, "txtRechValue").Text = "100";
+                Get(orders, "txtLcm_0").Text = ",";
+                Get(orders, "txtUnitGew_1").Text = "5";
+                Click(orders, "btnSpeichern");
+            }
+            Assert.Equal("0.0|5.0|0.0", install.Sql("SELECT a.lcm || '|' || b.gewuni || '|' || b.gewkg FROM envio a, envio b WHERE a.numero=3 AND a.pos=1 AND b.numero=3 AND b.pos=2"));
+        }
+
+        // A sender whose number has two digits is shown in the order form by its name alone.
+        [Fact]
+        public void SenderWithTwoDigitNumber()
+        {
+            install.Sql("INSERT INTO absender (nrabsender, firma, kontakname) VALUES (12, 'Zeta Logistik', 'Eva')");
+            using (new Answers())
+            using (frmMain frm = Start())
+            {
+                Form orders = Orders(frm);
+                Menu(frm, "mnuMainAufNew");
+                ((ComboBox)Get(orders, "cmbAbsFirma")).SelectedIndex = 1;
+                Application.DoEvents();
+                Assert.Equal("Zeta Logistik", Get(orders, "cmbAbsFirma").Text);
+                Assert.Equal("Eva", Get(orders, "lblAbsName").Text);
+            }
         }
 
         // T8: Auftragsbearbeitung abbrechen during a change shows the order as stored again and

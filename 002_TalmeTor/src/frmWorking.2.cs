@@ -389,9 +389,19 @@ namespace TalmeTor
                     // The key comes from idOfEmpFirma, which was set when the row was picked.
                     cmdEmpOle.Parameters.AddWithValue("@nrempfanger", idOfEmpFirma);
 
-                    cnnEmpOle.Open();
-                    cmdEmpOle.ExecuteNonQuery();
-                    cnnEmpOle.Close();
+                    try
+                    {
+                        cnnEmpOle.Open();
+                        cmdEmpOle.ExecuteNonQuery();
+                    }
+                    catch (Exception ex)
+                    {
+                        MessageBox.Show(ex.Message);
+                    }
+                    finally
+                    {
+                        cnnEmpOle.Close();
+                    }
 
                     // Resetting the counter stops a later Leave from writing the same row again
                     // unless a new pick has replaced characters.
@@ -699,9 +709,9 @@ namespace TalmeTor
             int XmaxRecords = (dtMain.Rows.Count - 1);
             if (fn < 0 | XmaxRecords < 0) return;
             DataRow dr;
-            // If recordPointer lies past the end, the last row is shown instead of fn. Example: 5
-            // rows and recordPointer 7 show row 4, and recordPointer becomes 4.
-            if (asModule.recordPointer < dtMain.Rows.Count)
+            // If fn lies past the end, the last row is shown instead. Example: 5 rows and fn 7
+            // show row 4, and recordPointer becomes 4.
+            if (fn < dtMain.Rows.Count)
             {
                 dr = dtMain.Rows[fn];
                 asModule.recordPointer = dtMain.Rows.IndexOf(dr);
@@ -845,12 +855,13 @@ namespace TalmeTor
             else rbtnWare.Checked = true;
             txtRechValue.Text = dr["rechCom"].ToString();
 
-            // Only a non-empty pickup date is parsed and reformatted.
+            // Only a non-empty pickup date is parsed and reformatted; an empty one empties the box.
             if (dr["abholdaCom"].ToString() != "")
             {
                 dt = Convert.ToDateTime(dr["abholdaCom"].ToString());
                 txtAbhoDate.Text = string.Format("{0:dd MMMM yyyy}", dt);
             }
+            else txtAbhoDate.Text = "";
             txtAbhoVon.Text = dr["abholvonCom"].ToString();
             txtAbhoBis.Text = dr["abholbisCom"].ToString();
             txtAbhoBeim.Text = dr["abholbeiCom"].ToString();

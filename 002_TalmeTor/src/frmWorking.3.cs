@@ -20,7 +20,7 @@ namespace TalmeTor
             OleDbDataAdapter adpPaket;
             int i = 0;
             int x = 0;
-            DataRow rowPaket;
+            DataRow rowPaket = null;
 
             cnnMain = new System.Data.OleDb.OleDbConnection(asModule.sCnn);
 
@@ -36,9 +36,9 @@ namespace TalmeTor
                 adpPaket.Dispose();
                 cnnMain.Dispose();
                 // max is the row count; x walks the rows and i the form lines, both moving
-                // together one step per pass.
+                // together one step per pass. An order without parcel rows leaves the lines empty.
                 int max = tablePaket.Rows.Count;
-                rowPaket = tablePaket.Rows[x];
+                if (max > x) rowPaket = tablePaket.Rows[x];
                 // The loop runs while x is less than max, so every fetched row is shown once.
                 while (!(x + 1 > max))
                 {
@@ -282,8 +282,9 @@ namespace TalmeTor
                     txtAbhoVon.Text = StringHandling.ConvertStringTimeFormat(txtAbhoVon.Text);
 
                     // For a future pickup date any valid start time is taken and the end is set
-                    // two hours later, for example 09:00 gives 11:00.
-                    if (Convert.ToDateTime(txtAbhoDate.Text) > Convert.ToDateTime(DateTime.Now.ToString("dd MMMM yyyy")))
+                    // two hours later, for example 09:00 gives 11:00. An empty date counts as
+                    // today.
+                    if (txtAbhoDate.Text != "" && Convert.ToDateTime(txtAbhoDate.Text) > Convert.ToDateTime(DateTime.Now.ToString("dd MMMM yyyy")))
                     {
                         txtAbhoBis.Text = string.Format("{0:HH:mm}", Convert.ToDateTime(txtAbhoVon.Text).AddHours(2d));
                         txtAbhoBis.Focus();
@@ -328,9 +329,9 @@ namespace TalmeTor
                             txtAbhoVon.Focus();
                         }
 
-                        // Same rule as for short input: future dates set the end freely, today
-                        // rejects a start already past.
-                        if (Convert.ToDateTime(txtAbhoDate.Text) > Convert.ToDateTime(DateTime.Now.ToString("dd MMMM yyyy")))
+                        // Same rule as for short input: future dates set the end freely, today (or
+                        // no date) rejects a start already past.
+                        if (txtAbhoDate.Text != "" && Convert.ToDateTime(txtAbhoDate.Text) > Convert.ToDateTime(DateTime.Now.ToString("dd MMMM yyyy")))
                         {
                             txtAbhoBis.Text = string.Format("{0:HH:mm}", Convert.ToDateTime(txtAbhoVon.Text).AddHours(2d));
                             txtAbhoBis.Focus();
@@ -357,7 +358,9 @@ namespace TalmeTor
         /// </summary>
         private void txtAbhoBis_Leave(object sender, EventArgs e)
         {
-            if (txtAbhoBis.Text != "")
+            // Without a start time there is nothing to check the end against; leaving the start
+            // field sets the end anew.
+            if (txtAbhoBis.Text != "" & txtAbhoVon.Text != "")
             {
                 DialogResult msg;
 
@@ -818,15 +821,15 @@ namespace TalmeTor
         #endregion
         private void txtLcm_0_Leave(object sender, EventArgs e)
         {
-            // On leave a filled length is formatted with one decimal under the current culture,
-            // and focus moves to the width of the same line.
-            if (txtLcm_0.Text != "") txtLcm_0.Text = Convert.ToDouble(txtLcm_0.Text).ToString("N1");
+            // On leave a length that is a number is formatted with one decimal under the current
+            // culture, and focus moves to the width of the same line. Other text stays as typed.
+            if (StringHandling.IsNumber(txtLcm_0.Text)) txtLcm_0.Text = Convert.ToDouble(txtLcm_0.Text).ToString("N1");
             txtBcm_0.Focus();
         }
 
         private void txtLcm_1_Leave(object sender, EventArgs e)
         {
-            if (txtLcm_1.Text != "") txtLcm_1.Text = Convert.ToDouble(txtLcm_1.Text).ToString("N1");
+            if (StringHandling.IsNumber(txtLcm_1.Text)) txtLcm_1.Text = Convert.ToDouble(txtLcm_1.Text).ToString("N1");
             txtBcm_1.Focus();
         }
     }

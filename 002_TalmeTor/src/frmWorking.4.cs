@@ -12,96 +12,96 @@ namespace TalmeTor
 		#region Eingabe in die Labels L, B, H, Gewicht
 		/// <summary>
 		/// Format to one decimal on leaving, e.g. "12" becomes "12,0" in a comma culture, then send
-		/// focus on to the width of the same row. An empty field is left as is; non-numeric text
-		/// throws.
+		/// focus on to the width of the same row. An empty field, or text that is no number such
+		/// as ",,", is left as is.
 		/// </summary>
 		void txtLcm_2_Leave(Object sender, System.EventArgs e)
 		{
-			if (txtLcm_2.Text != "")
+			if (StringHandling.IsNumber(txtLcm_2.Text))
 				txtLcm_2.Text = Convert.ToDouble(txtLcm_2.Text).ToString("N1");
 			txtBcm_2.Focus();
 		}
 
 		void txtLcm_3_Leave(Object sender, System.EventArgs e)
 		{
-			if (txtLcm_3.Text != "")
+			if (StringHandling.IsNumber(txtLcm_3.Text))
 				txtLcm_3.Text = Convert.ToDouble(txtLcm_3.Text).ToString("N1");
 			txtBcm_3.Focus();
 		}
 
 		void txtLcm_4_Leave(Object sender, System.EventArgs e)
 		{
-			if (txtLcm_4.Text != "")
+			if (StringHandling.IsNumber(txtLcm_4.Text))
 				txtLcm_4.Text = Convert.ToDouble(txtLcm_4.Text).ToString("N1");
 			txtBcm_4.Focus();
 		}
 
 		void txtBcm_0_Leave(Object sender, System.EventArgs e)
 		{
-			if (txtBcm_0.Text != "")
+			if (StringHandling.IsNumber(txtBcm_0.Text))
 				txtBcm_0.Text = Convert.ToDouble(txtBcm_0.Text).ToString("N1");
 			txtHcm_0.Focus();
 		}
 
 		void txtBcm_1_Leave(Object sender, System.EventArgs e)
 		{
-			if (txtBcm_1.Text != "")
+			if (StringHandling.IsNumber(txtBcm_1.Text))
 				txtBcm_1.Text = Convert.ToDouble(txtBcm_1.Text).ToString("N1");
 			txtHcm_1.Focus();
 		}
 
 		void txtBcm_2_Leave(Object sender, System.EventArgs e)
 		{
-			if (txtBcm_2.Text != "")
+			if (StringHandling.IsNumber(txtBcm_2.Text))
 				txtBcm_2.Text = Convert.ToDouble(txtBcm_2.Text).ToString("N1");
 			txtHcm_2.Focus();
 		}
 
 		void txtBcm_3_Leave(Object sender, System.EventArgs e)
 		{
-			if (txtBcm_3.Text != "")
+			if (StringHandling.IsNumber(txtBcm_3.Text))
 				txtBcm_3.Text = Convert.ToDouble(txtBcm_3.Text).ToString("N1");
 			txtHcm_3.Focus();
 		}
 
 		void txtBcm_4_Leave(Object sender, System.EventArgs e)
 		{
-			if (txtBcm_4.Text != "")
+			if (StringHandling.IsNumber(txtBcm_4.Text))
 				txtBcm_4.Text = Convert.ToDouble(txtBcm_4.Text).ToString("N1");
 			txtHcm_4.Focus();
 		}
 
 		void txtHcm_0_Leave(Object sender, System.EventArgs e)
 		{
-			if (txtHcm_0.Text != "")
+			if (StringHandling.IsNumber(txtHcm_0.Text))
 				txtHcm_0.Text = Convert.ToDouble(txtHcm_0.Text).ToString("N1");
 			txtUnitGew_0.Focus();
 		}
 
 		void txtHcm_1_Leave(Object sender, System.EventArgs e)
 		{
-			if (txtHcm_1.Text != "")
+			if (StringHandling.IsNumber(txtHcm_1.Text))
 				txtHcm_1.Text = Convert.ToDouble(txtHcm_1.Text).ToString("N1");
 			txtUnitGew_1.Focus();
 		}
 
 		void txtHcm_2_Leave(Object sender, System.EventArgs e)
 		{
-			if (txtHcm_2.Text != "")
+			if (StringHandling.IsNumber(txtHcm_2.Text))
 				txtHcm_2.Text = Convert.ToDouble(txtHcm_2.Text).ToString("N1");
 			txtUnitGew_2.Focus();
 		}
 
 		void txtHcm_3_Leave(Object sender, System.EventArgs e)
 		{
-			if (txtHcm_3.Text != "")
+			if (StringHandling.IsNumber(txtHcm_3.Text))
 				txtHcm_3.Text = Convert.ToDouble(txtHcm_3.Text).ToString("N1");
 			txtUnitGew_3.Focus();
 		}
 
 		void txtHcm_4_Leave(Object sender, System.EventArgs e)
 		{
-			if (txtHcm_4.Text != "")
+			if (StringHandling.IsNumber(txtHcm_4.Text))
 				txtHcm_4.Text = Convert.ToDouble(txtHcm_4.Text).ToString("N1");
 			txtUnitGew_4.Focus();
 		}
@@ -114,7 +114,7 @@ namespace TalmeTor
 		{
 			if (txtAnz_0.Text != "")
 			{
-				if (txtUnitGew_0.Text != "")
+				if (StringHandling.IsNumber(txtUnitGew_0.Text))
 				{
 					txtUnitGew_0.Text = Convert.ToDouble(txtUnitGew_0.Text).ToString("N2");
 					// With a quantity of 1 the total equals the unit weight; reading back the
@@ -131,7 +131,7 @@ namespace TalmeTor
 		{
 			if (txtAnz_1.Text != "")
 			{
-				if (txtUnitGew_1.Text != "")
+				if (StringHandling.IsNumber(txtUnitGew_1.Text))
 				{
 					txtUnitGew_1.Text = Convert.ToDouble(txtUnitGew_1.Text).ToString("N2");
 					if (txtAnz_1.Text == "1")
@@ -146,7 +146,7 @@ namespace TalmeTor
 		{
 			if (txtAnz_2.Text != "")
 			{
-				if (txtUnitGew_2.Text != "")
+				if (StringHandling.IsNumber(txtUnitGew_2.Text))
 				{
 					txtUnitGew_2.Text = Convert.ToDouble(txtUnitGew_2.Text).ToString("N2");
 					if (txtAnz_2.Text == "1")
@@ -161,7 +161,7 @@ namespace TalmeTor
 		{
 			if (txtAnz_3.Text != "")
 			{
-				if (txtUnitGew_3.Text != "")
+				if (StringHandling.IsNumber(txtUnitGew_3.Text))
 				{
 					txtUnitGew_3.Text = Convert.ToDouble(txtUnitGew_3.Text).ToString("N2");
 					if (txtAnz_3.Text == "1")
@@ -176,7 +176,7 @@ namespace TalmeTor
 		{
 			if (txtAnz_4.Text != "")
 			{
-				if (txtUnitGew_4.Text != "")
+				if (StringHandling.IsNumber(txtUnitGew_4.Text))
 				{
 					txtUnitGew_4.Text = Convert.ToDouble(txtUnitGew_4.Text).ToString("N2");
 					if (txtAnz_4.Text == "1")
@@ -192,32 +192,32 @@ namespace TalmeTor
 		/// </summary>
 		void txtTotalGew_0_Leave(Object sender, System.EventArgs e)
 		{
-			if (txtTotalGew_0.Text != "")
+			if (StringHandling.IsNumber(txtTotalGew_0.Text))
 				txtTotalGew_0.Text = Convert.ToDouble(txtTotalGew_0.Text).ToString("N2");
 
 		}
 
 		void txtTotalGew_1_Leave(Object sender, System.EventArgs e)
 		{
-			if (txtTotalGew_1.Text != "")
+			if (StringHandling.IsNumber(txtTotalGew_1.Text))
 				txtTotalGew_1.Text = Convert.ToDouble(txtTotalGew_1.Text).ToString("N2");
 		}
 
 		void txtTotalGew_2_Leave(Object sender, System.EventArgs e)
 		{
-			if (txtTotalGew_2.Text != "")
+			if (StringHandling.IsNumber(txtTotalGew_2.Text))
 				txtTotalGew_2.Text = Convert.ToDouble(txtTotalGew_2.Text).ToString("N2");
 		}
 
 		void txtTotalGew_3_Leave(Object sender, System.EventArgs e)
 		{
-			if (txtTotalGew_3.Text != "")
+			if (StringHandling.IsNumber(txtTotalGew_3.Text))
 				txtTotalGew_3.Text = Convert.ToDouble(txtTotalGew_3.Text).ToString("N2");
 		}
 
 		void txtTotalGew_4_Leave(Object sender, System.EventArgs e)
 		{
-			if (txtTotalGew_4.Text != "")
+			if (StringHandling.IsNumber(txtTotalGew_4.Text))
 				txtTotalGew_4.Text = Convert.ToDouble(txtTotalGew_4.Text).ToString("N2");
 		}
 
@@ -239,7 +239,7 @@ namespace TalmeTor
 
 		void txtRechValue_Leave(Object sender, System.EventArgs e)
 		{
-			if (txtRechValue.Text != "")
+			if (StringHandling.IsNumber(txtRechValue.Text))
 			{
 				txtRechValue.Text = Convert.ToDouble(txtRechValue.Text).ToString("N2");
 			}
@@ -258,7 +258,7 @@ namespace TalmeTor
 
 		void txtPoliceValue_Leave(Object sender, System.EventArgs e)
 		{
-			if (txtPoliceValue.Text != "")
+			if (StringHandling.IsNumber(txtPoliceValue.Text))
 			{
 				txtPoliceValue.Text = Convert.ToDouble(txtPoliceValue.Text).ToString("N2");
 			}
@@ -392,9 +392,15 @@ namespace TalmeTor
 									dbInEmpCmd.Parameters.AddWithValue("@fax", forFunctions.replaceSeveralChars(txtEmpFax.Text));
 									dbInEmpCmd.Parameters.AddWithValue("@email", forFunctions.replaceSeveralChars(txtEmpEmail.Text));
 
-									dbInEmpCnn.Open();
-									dbInEmpCmd.ExecuteNonQuery();
-									dbInEmpCnn.Close();
+									try
+									{
+										dbInEmpCnn.Open();
+										dbInEmpCmd.ExecuteNonQuery();
+									}
+									finally
+									{
+										dbInEmpCnn.Close();
+									}
 									dbInEmpCnn = null;
 								}
 								#endregion

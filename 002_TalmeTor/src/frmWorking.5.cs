@@ -69,7 +69,8 @@ namespace TalmeTor
 					theTallOfForm += 20;
 				}
 			}
-			if ((rbtnWare.Checked && (txtRechValue.Text == "" || System.Convert.ToDouble(txtRechValue.Text) == 0))) {
+			// A text that is no number (such as ",,") is marked like an empty one.
+			if ((rbtnWare.Checked && (!StringHandling.IsNumber(txtRechValue.Text) || System.Convert.ToDouble(txtRechValue.Text) == 0))) {
 				theMess += " * Rechnungswert soll NICHT leer oder null sein\n";
 				txtRechValue.BackColor = Color.FromArgb(255, 224, 192);
 				theTallOfForm += 20;
@@ -93,7 +94,7 @@ namespace TalmeTor
 				theMess += " * EINZEL Gewicht\n";
 				txtUnitGew_0.BackColor = Color.FromArgb(255, 224, 192);
 				theTallOfForm += 20;
-			} else if ((System.Convert.ToDouble(txtUnitGew_0.Text) == 0)) {
+			} else if ((!StringHandling.IsNumber(txtUnitGew_0.Text) || System.Convert.ToDouble(txtUnitGew_0.Text) == 0)) {
 				theMess += " * EINZEL Gewicht soll NICHT null sein\n";
 				txtUnitGew_0.BackColor = Color.FromArgb(255, 224, 192);
 				theTallOfForm += 20;
@@ -102,7 +103,7 @@ namespace TalmeTor
 				theMess += " * TOTAL Gewicht\n";
 				txtTotalGew_0.BackColor = Color.FromArgb(255, 224, 192);
 				theTallOfForm += 20;
-			} else if ((System.Convert.ToDouble(txtTotalGew_0.Text) == 0)) {
+			} else if ((!StringHandling.IsNumber(txtTotalGew_0.Text) || System.Convert.ToDouble(txtTotalGew_0.Text) == 0)) {
 				theMess += " * TOTAL Gewicht soll NICHT null sein\n";
 				txtTotalGew_0.BackColor = Color.FromArgb(255, 224, 192);
 				theTallOfForm += 20;
@@ -448,27 +449,29 @@ namespace TalmeTor
 		#region " internal functios "
 		
 		/// <summary>
-		/// For each of the five package rows that have any entry, fills empty dimension and weight
-		/// fields with "0". A row with only Art or Bezeichnung gets every numeric field set to "0",
-		/// including ANZAHL. A row with only dimensions or weights keeps ANZAHL empty.
+		/// For each of the five package rows that have any entry, fills dimension and weight fields
+		/// that are empty or no number with "0", so that saving can convert them. A row with only
+		/// Art or Bezeichnung gets every numeric field set to "0", including ANZAHL. A row with only
+		/// dimensions or weights keeps ANZAHL empty.
 		/// </summary>
 		internal void ControlPaket()
 		{
 			//'   see if any textbox are null when something are having a info inside
 			for (int i = 0; i <= 4; i++) {
 				if ((m_txtAnz[i].Text != "" | m_txtArt[i].Text != "" | m_txtBez[i].Text != "" | m_txtLcm[i].Text != "" | m_txtBcm[i].Text != "" | m_txtHcm[i].Text != "" | m_txtUnitGew[i].Text != "" | m_txtTotalGew[i].Text != "")) {
-					if ((m_txtLcm[i].Text == ""))
+					if (!StringHandling.IsNumber(m_txtLcm[i].Text))
 						m_txtLcm[i].Text = "0";
-					if ((m_txtBcm[i].Text == ""))
+					if (!StringHandling.IsNumber(m_txtBcm[i].Text))
 						m_txtBcm[i].Text = "0";
-					if ((m_txtHcm[i].Text == ""))
+					if (!StringHandling.IsNumber(m_txtHcm[i].Text))
 						m_txtHcm[i].Text = "0";
-					// With a quantity given, only missing weights are zeroed. Quantity and any
-					// weights already entered stay unchanged.
-					if ((m_txtAnz[i].Text != "")) {
-						if ((m_txtUnitGew[i].Text == ""))
+					// With a quantity given, or with neither quantity, Art nor Bezeichnung, only
+					// missing weights are zeroed. Quantity and any weights already entered stay
+					// unchanged.
+					if ((m_txtAnz[i].Text != "" | (m_txtArt[i].Text == "" & m_txtBez[i].Text == ""))) {
+						if (!StringHandling.IsNumber(m_txtUnitGew[i].Text))
 							m_txtUnitGew[i].Text = "0";
-						if ((m_txtTotalGew[i].Text == ""))
+						if (!StringHandling.IsNumber(m_txtTotalGew[i].Text))
 							m_txtTotalGew[i].Text = "0";
 					}
 					else

@@ -145,8 +145,8 @@ namespace TalmeTor
             }
             catch (Exception ex_e)
             {
-                // Application.Exit only asks the message loop to end. The method keeps running
-                // through the following blocks, which still touch cnnMain and success.
+                // Application.Exit only asks the message loop to end, so the method returns here:
+                // nothing else of the order is written, and savedSuccessfull stays false.
                 success = 0;
                 MessageBox.Show("Zulauffehler:\n" + ex_e.Message, "Fehler in (Versandauftrag) Tabelle");
                 MessageBox.Show("Die Altadex Versandsoftware wird geschloßen, um den Fehler zu beheben.\n" +
@@ -155,6 +155,7 @@ namespace TalmeTor
                 // Marks this exit as abnormal for the rest of the application.
                 asModule.normalClosing = false;
                 Application.Exit();
+                return;
             }
 
             //Complemento
@@ -266,6 +267,7 @@ namespace TalmeTor
                 cnnMain.Close();
                 asModule.normalClosing = false;
                 Application.Exit();
+                return;
             }
 
 
@@ -344,10 +346,9 @@ namespace TalmeTor
                 Application.Exit();
             }
             // success is 1 for versandauftrag, plus 1 for complemento, plus 1 for each parcel row
-            // written. A save with two parcel rows gives 1 + 1 + 2 = 4. An order with no filled
-            // parcel row reaches only 2, so it is flagged as not saved even though both earlier
-            // rows were written.
-            if (success < 3)
+            // written. A save with two parcel rows gives 1 + 1 + 2 = 4; an order with no filled
+            // parcel row gives 2 and is saved too. A failed parcel row sets it to 0.
+            if (success < 2)
             {
                 asModule.savedSuccessfull = false;
             }

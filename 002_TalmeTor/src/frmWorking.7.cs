@@ -650,10 +650,9 @@ namespace TalmeTor
 
 
                 // The list view is set up only on the first pass of a search: when the box has
-                // been entered (startSearchAbh 1) and the last search did not come up empty
-                // (abhFoundM 1). Moving startSearchAbh to 2 stops it being set up again on later
-                // keystrokes.
-                if (asModule.startSearchAbh == 1 & asModule.abhFoundM == 1)
+                // been entered or the last search came up empty (startSearchAbh 1). Moving
+                // startSearchAbh to 2 stops it being set up again on later keystrokes.
+                if (asModule.startSearchAbh == 1)
                 {
                     InitializeListViewAbh();
 
@@ -669,8 +668,8 @@ namespace TalmeTor
 
                 // The typed text goes into a DataTable.Select filter as a prefix LIKE pattern.
                 // Single quotes are doubled so a name such as O'Neil keeps the filter string
-                // valid. Other pattern characters are passed through as typed.
-                DataRow[] foundMA = dtMAbh.Select("firma LIKE '" + txtAbhFirma.Text.Replace("'", "''") + "%'");
+                // valid, and % * [ ] are bracketed so they match as typed.
+                DataRow[] foundMA = dtMAbh.Select("firma LIKE '" + System.Text.RegularExpressions.Regex.Replace(txtAbhFirma.Text.Replace("'", "''"), @"[\[\]%*]", "[$0]") + "%'");
 
                 listViewEmpFound.Items.Clear();
 
@@ -720,9 +719,9 @@ namespace TalmeTor
                 else
                 {
 
-                    // No match ends this search. The table is released, abhFoundM 2 keeps the list
-                    // from being set up on the next keystroke, and startSearchAbh 1 lets a later
-                    // entry start a new search.
+                    // No match ends this search. The table is released, abhFoundM 2 marks that
+                    // nothing was found, and startSearchAbh 1 sets the list up again on a later
+                    // match.
                     daMAbh.Dispose();
                     dtMAbh.Dispose();
 

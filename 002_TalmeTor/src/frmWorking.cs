@@ -416,10 +416,10 @@ namespace TalmeTor
              if (asModule.firstOrderReady == "yes")
                  lblSenderNr.Text = cmbAbsFirma.SelectedItem.ToString().Substring(0,cmbAbsFirma.SelectedItem.ToString().IndexOf("-"));
 
-            // Text before the comma with its first three characters removed. "1 - Acme, Berlin"
-            // gives "Acme".
+            // Text before the comma without the number, its dash and the space after it. "1- Acme,
+            // Berlin" and "12- Acme, Berlin" give "Acme".
             senderName = cmbAbsFirma.Items[theIndex].ToString().Substring(0, index);
-            senderName = senderName.Remove(0, 3);
+            senderName = senderName.Remove(0, senderName.IndexOf('-') + 2);
 
             OleDbConnection cnn = new OleDbConnection(asModule.sCnn);
             OleDbDataReader read;
@@ -507,9 +507,10 @@ namespace TalmeTor
                 if (asModule.activateEmpAutoSearch)
                     return;
 
-                // Headers are added once per search. Setting startSearchEmp to 2 keeps later
-                // keystrokes from appending a duplicate set of columns.
-                if (asModule.startSearchEmp == 1 && asModule.empFoundM == 1)
+                // Headers are set up once per search, also after a search that found nothing
+                // (whose Clear() took them away). Setting startSearchEmp to 2 keeps later
+                // keystrokes from setting them up again.
+                if (asModule.startSearchEmp == 1)
                 {
                     InitializeListView();
                     asModule.startSearchEmp = 2;
@@ -522,8 +523,9 @@ namespace TalmeTor
                     return;
 
                 // Apostrophes are doubled so the typed text stays a valid literal in the
-                // DataTable.Select expression. The trailing % makes this a prefix match.
-                DataRow[] dRows = dtMEm.Select("firma LIKE '" + txtEmpFirma.Text.Replace("'", "''") + "%'");
+                // DataTable.Select expression, and the pattern characters % * [ ] are bracketed so
+                // they match as typed. The trailing % makes this a prefix match.
+                DataRow[] dRows = dtMEm.Select("firma LIKE '" + System.Text.RegularExpressions.Regex.Replace(txtEmpFirma.Text.Replace("'", "''"), @"[\[\]%*]", "[$0]") + "%'");
 
                 listViewEmpFound.Items.Clear();
                 grpEmpFound.Location = new Point(6, 240);
@@ -569,6 +571,8 @@ namespace TalmeTor
 
         public void InitializeListView()
         {
+            // Any columns left from an earlier search are taken away first, so there is one set.
+            listViewEmpFound.Columns.Clear();
             // Widths scale with the font size, e.g. 9 pt gives Firma 225 and Ort 90. The
             // zero-width columns keep address fields and the record number hidden but readable
             // through SubItems. Column order must match the SubItems order filled in
@@ -589,6 +593,7 @@ namespace TalmeTor
         {
             // Fills the same list view as InitializeListView but has nine columns with no fax
             // column. A filler for this layout must skip fax, or later fields shift one column.
+            listViewEmpFound.Columns.Clear();
             ColumnHeader header1 = listViewEmpFound.Columns.Add("Firma", 25 * Convert.ToInt32(listViewEmpFound.Font.SizeInPoints), HorizontalAlignment.Left);
             ColumnHeader header2 = listViewEmpFound.Columns.Add("Kontaktname", 25 * Convert.ToInt32(listViewEmpFound.Font.SizeInPoints), HorizontalAlignment.Left);
             ColumnHeader header3 = listViewEmpFound.Columns.Add("Ort", 10 * Convert.ToInt32(listViewEmpFound.Font.SizeInPoints), HorizontalAlignment.Left);

@@ -233,6 +233,7 @@ namespace garlevik_Group_VERSANDSOFTWARE
 			    // from Send, such as a host name that cannot be resolved, are not caught here and
 			    // reach the caller.
 			    rep = p.Send("google.de", timeout, buffer);
+			    p.Dispose();
 			    if (rep.Status == System.Net.NetworkInformation.IPStatus.Success)
 			    {
 				    //'we have a connection
