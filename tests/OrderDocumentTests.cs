@@ -57,6 +57,7 @@ namespace Tests
         }
 
         // Storno of today's order: storno is set in the database and the notice goes out by SMTP.
+        // While the database refuses the storno, no notice goes out.
         [Fact]
         public void T10_CancelTodaysOrderSetsStornoAndSendsNotice()
         {
@@ -71,7 +72,7 @@ namespace Tests
                     + "INSERT INTO complemento (numero, frankatur) VALUES (17, 'frei Haus');"
                     + "INSERT INTO envio (numero, pos, anz, artverp, waren, lcm, bcm, hcm, gewuni, gewkg) VALUES (17, 1, 2, 'Karton', 'Ersatzteile', 40, 30, 20, 6.25, 12.5);");
                 List<string> boxes;
-                using (Answers answers = new Answers(DialogResult.Yes))
+                using (Answers answers = new Answers(DialogResult.Yes, DialogResult.OK, DialogResult.Yes))
                 using (frmMain frm = new frmMain(new SplashScreen.SplashScreen()))
                 {
                     Module1.mainPath = install.Folder;
@@ -80,6 +81,11 @@ namespace Tests
                     Module1.isRegistered = "yes";
                     Module1.upOnStart = 0;
                     frm.Show();
+                    install.Sql("CREATE TRIGGER refuse BEFORE UPDATE ON versandauftrag BEGIN SELECT RAISE(ABORT, 'gesperrt'); END");
+                    typeof(frmMain).GetMethod("tbarCancel_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(frm, new object[] { null, null });
+                    Assert.Equal(2, answers.Texts.Count);
+                    Assert.Empty(rx.Messages);
+                    install.Sql("DROP TRIGGER refuse");
                     typeof(frmMain).GetMethod("tbarCancel_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(frm, new object[] { null, null });
                     boxes = answers.Texts;
                 }

@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Windows.Forms;
 using TalmeTor;
 using Xunit;
@@ -42,6 +43,28 @@ namespace Tests
             Assert.Equal(0L, install.Sql("SELECT COUNT(*) FROM complemento WHERE numero=5"));
             Assert.Equal("8", install.Setting("main", "LastSuccessfull"));
             Assert.Equal("8", install.Setting("Orders", "countOrder"));
+        }
+
+        // A registered start whose update server does not answer still reads the first-run flags.
+        [Fact]
+        public void StartWithUpdateServerNotAnswering()
+        {
+            // the constructor reads the settings beside the running program
+            string cfg = Path.Combine(Application.StartupPath, "mainSetting.cfg");
+            File.WriteAllText(cfg, "<configuration><section name=\"main\"><entry name=\"registered\" value=\"yes\"/>"
+                + "<entry name=\"firstReceiverAlready\" value=\"yes\"/><entry name=\"updateAddress\" value=\"http://127.0.0.1:1/\"/></section>"
+                + "<section name=\"InternetSettings\"><entry name=\"direct\" value=\"0\"/></section></configuration>");
+            Module1.firstReceiverReady = "";
+            try
+            {
+                using (new Answers())
+                using (new frmMain(new SplashScreen.SplashScreen()))
+                    Assert.Equal("yes", Module1.firstReceiverReady);
+            }
+            finally
+            {
+                File.Delete(cfg);
+            }
         }
     }
 }

@@ -55,7 +55,7 @@ namespace TalmeTor
       {
         asModule.newVersion = newNumber.ReadLine();
       }
-      return Convert.ToInt32( asModule.newVersion.Replace( ".", "" ) ) > Convert.ToInt32( Application.ProductVersion.Replace( ".", "" ) );
+      return new Version( asModule.newVersion ) > new Version( Application.ProductVersion );
     }
 
     //*** Downloads the update files into the temp folder, where the updater takes them from

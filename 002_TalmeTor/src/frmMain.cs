@@ -777,15 +777,15 @@ namespace TalmeTor
                         try
                         {
                             // Only the first line is read; an empty file gives null, and the
-                            // Replace below then throws into the catch.
+                            // Version below then throws into the catch.
                             using (Stream data = webCl.OpenRead(cfG.GetValue("main", "updateAddress", "https://versand.example/Installs/") + "currentVer.txt"))
                             using (StreamReader newNumber = new StreamReader(data))
                             {
                                 asModule.newVersion = newNumber.ReadLine();
                             }
-                            int theServerV;
-                            theServerV = Convert.ToInt32(asModule.newVersion.Replace(".", ""));
-                            if (theServerV > Convert.ToInt32(Application.ProductVersion.Replace(".", "")))
+                            // Compared part by part: 3.0.0.10 is newer than 3.0.0.9, 3.0.1.0
+                            // newer than 3.0.0.10.
+                            if (new Version(asModule.newVersion) > new Version(Application.ProductVersion))
                             {
                                 // upOnStart 1 makes Load open frmFileDown after the other
                                 // first-run dialogs.
@@ -799,10 +799,10 @@ namespace TalmeTor
                         catch (Exception ex)
                         {
                             MessageBox.Show("Error  :" + ex.ToString());
-                            // Returning here skips the rest of the constructor: configFile,
-                            // firstReceiverReady and firstOrderReady are not read, and the splash
-                            // stays at its last step.
-                            return;
+                            // Without the server's version no update is offered; the rest of the
+                            // constructor still reads configFile, firstReceiverReady and
+                            // firstOrderReady.
+                            asModule.upOnStart = 0;
                         }
                     }
                     else
@@ -1449,6 +1449,7 @@ namespace TalmeTor
             }
             catch (Exception ex)
             {
+                con.Close();
                 System.Windows.Forms.MessageBox.Show("Fehler beim Öffnen oder abrufen einer Datenbank:\n" + ex.Message, "Datenbankverbindung", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
@@ -1576,9 +1577,9 @@ namespace TalmeTor
                     asModule.newOrChangeM = 2;
                     myFrm.ControlPaket();
                     //*** Stornodatum eintragen in Datenbank ***
+                    var con = new OleDbConnection(asModule.sCnn);
                     try
                     {
-                        var con = new OleDbConnection(asModule.sCnn);
                         con.Open();
                         // lblAuftragNr.Text must hold an integer; a conversion error is caught
                         // below like a database error.
@@ -1590,6 +1591,7 @@ namespace TalmeTor
                     }
                     catch (Exception ex)
                     {
+                        con.Dispose();
                         System.Windows.Forms.MessageBox.Show("Es ist ein Fehler aufgetreten:\n" + ex.Message + "\n\nBitte versuchen Sie es noch einmal.");
                         myFrm.commonSQLPart1();
                         asModule.sSqlMain += "ORDER BY versandauftrag.numero";
@@ -1597,6 +1599,8 @@ namespace TalmeTor
                         asModule.justNowEntered = true;
                         asModule.empFoundM = 0;
                         asModule.newOrChangeM = 0;
+                        // the order is not cancelled, so no notice goes out
+                        return;
                     }
                     myFrm.commonSQLPart1();
                     asModule.sSqlMain += "ORDER BY versandauftrag.numero";
@@ -2186,15 +2190,27 @@ namespace TalmeTor
                     var con = new OleDbConnection(asModule.sCnn);
                     // isDeleting stays true from before the deletes until the reload has finished.
                     asModule.isDeleting = true;
-                    con.Open();
-                    OleDbCommand cmd = new OleDbCommand("DELETE * FROM versandauftrag WHERE numero=" + (System.Convert.ToInt32(myFrm.lblAuftragNrV)), con);
-                    cmd.ExecuteNonQuery();
-                    cmd = new OleDbCommand("DELETE * FROM complemento WHERE numero=" + (System.Convert.ToInt32(myFrm.lblAuftragNrV)), con);
-                    cmd.ExecuteNonQuery();
-                    cmd = new OleDbCommand("DELETE * FROM envio WHERE numero=" + (System.Convert.ToInt32(myFrm.lblAuftragNrV)), con);
-                    cmd.ExecuteNonQuery();
-                    con.Close();
-                    con.Dispose();
+                    try
+                    {
+                        con.Open();
+                        OleDbCommand cmd = new OleDbCommand("DELETE * FROM versandauftrag WHERE numero=" + (System.Convert.ToInt32(myFrm.lblAuftragNrV)), con);
+                        cmd.ExecuteNonQuery();
+                        cmd = new OleDbCommand("DELETE * FROM complemento WHERE numero=" + (System.Convert.ToInt32(myFrm.lblAuftragNrV)), con);
+                        cmd.ExecuteNonQuery();
+                        cmd = new OleDbCommand("DELETE * FROM envio WHERE numero=" + (System.Convert.ToInt32(myFrm.lblAuftragNrV)), con);
+                        cmd.ExecuteNonQuery();
+                    }
+                    catch (Exception ex)
+                    {
+                        asModule.isDeleting = false;
+                        System.Windows.Forms.MessageBox.Show("Es ist ein Fehler aufgetreten:\n" + ex.Message + "\n\nBitte versuchen Sie es noch einmal.");
+                        return;
+                    }
+                    finally
+                    {
+                        con.Close();
+                        con.Dispose();
+                    }
                     --numberGeschrAuf;
                     asModule.theCountOrder = System.Convert.ToString(numberGeschrAuf);
                     mCfg = new ConfigXml(asModule.mainPath + "\\mainSetting.cfg", true);

@@ -602,11 +602,12 @@ namespace TalmeTor
             // Flattening turns the fields into fixed page content. It must be set before Close,
             // because Close writes the output.
             stamper.FormFlattening = true;
-            // Close writes the output; the stamper leaves the stream open, so it is closed here. It
-            // has to finish before the file is attached or passed to the mail client, or they would
-            // get an incomplete or locked file.
+            // Close writes the output; the stamper leaves the stream and the template open, so they
+            // are closed here. It has to finish before the file is attached or passed to the mail
+            // client, or they would get an incomplete or locked file.
             stamper.Close();
             outPdf.Close();
+            reader.Close();
 
             if (rbtnOnlySave.Checked)
             {
