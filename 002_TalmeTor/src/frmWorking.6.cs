@@ -14,8 +14,7 @@ namespace TalmeTor
         /// <summary>
         /// Saves the order in three steps, always in this order: the main row in versandauftrag,
         /// then its complemento row, then up to five envio parcel rows. Each step that works raises
-        /// success. The order counter in the settings file only moves on when all three steps
-        /// count.
+        /// success. The order counter in the settings file only moves on when no step failed.
         /// </summary>
         private void OrderSave() //save all new and changed data of order
         {
