@@ -6,11 +6,11 @@ using Xunit;
 
 namespace Tests
 {
-  // T16, T17, T20: the sender, pickup-address and internet-settings windows, each on a copy of
+  // The sender, pickup-address and internet-settings windows, each on a copy of
   // the shipped (first-run) database and settings.
   public class AddressFormsTests
   {
-    readonly Install002 install = new Install002();
+    readonly ProgramInstall install = new ProgramInstall();
 
     static Control Get( Form form, string name ) => form.Controls.Find( name, true )[0];
 
@@ -80,7 +80,7 @@ namespace Tests
       }
     }
 
-    // T18: the receiver lookup keeps one set of columns when the field is entered again and after
+    // The receiver lookup keeps one set of columns when the field is entered again and after
     // a text that matched nothing.
     [Fact]
     public void ReceiverLookupKeepsOneSetOfColumns()

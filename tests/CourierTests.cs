@@ -3,7 +3,7 @@ using Xunit;
 
 namespace Tests
 {
-    // L1: the pages of belviRo.Courier carry the tracking number encoded for where it stands.
+    // The pages of belviRo.Courier carry the tracking number encoded for where it stands.
     public class CourierTests
     {
         [Fact]

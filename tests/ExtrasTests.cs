@@ -9,7 +9,7 @@ namespace Tests
 {
     public class ExtrasTests
     {
-        // T14: Sendungsverfolgung hands the browser the carrier page for the stored UPS number.
+        // Sendungsverfolgung hands the browser the carrier page for the stored UPS number.
         [Fact]
         public void TrackingWindowGetsUpsPageWithEncodedNumber()
         {
@@ -23,7 +23,7 @@ namespace Tests
             }
         }
 
-        // T19: the invoice PDF holds the receiver left by DataToTransfer, the goods and the total.
+        // The invoice PDF holds the receiver left by DataToTransfer, the goods and the total.
         [Fact]
         public void InvoicePdfHoldsReceiverAndGoods()
         {

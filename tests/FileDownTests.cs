@@ -9,7 +9,7 @@ using Xunit;
 
 namespace Tests
 {
-    // T21: frmFileDown against an update folder served on 127.0.0.1 by a listener of the test.
+    // frmFileDown against an update folder served on 127.0.0.1 by a listener of the test.
     public class FileDownTests
     {
         [Fact]

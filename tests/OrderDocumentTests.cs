@@ -13,7 +13,7 @@ using Xunit;
 
 namespace Tests
 {
-    // T4 and T10: the order PDF from the template, sending it by SMTP, the "only saved" branch,
+    // The order PDF from the template, sending it by SMTP, the "only saved" branch,
     // and the cancellation notice.
     public class OrderDocumentTests
     {
@@ -25,7 +25,7 @@ namespace Tests
         {
             using (SmtpReceiver rx = new SmtpReceiver())
             {
-                Install002 install = SetUp("yes", rx.Port);
+                ProgramInstall install = SetUp("yes", rx.Port);
                 RunSenden();
                 List<string> boxes = RunSenden();
 
@@ -47,7 +47,7 @@ namespace Tests
         {
             using (SmtpReceiver rx = new SmtpReceiver())
             {
-                Install002 install = SetUp("no", rx.Port);
+                ProgramInstall install = SetUp("no", rx.Port);
                 List<string> boxes = RunSenden();
 
                 Assert.True(File.Exists(Path.Combine(install.Folder, "Orders", "auft-17.pdf")));
@@ -63,7 +63,7 @@ namespace Tests
         {
             using (SmtpReceiver rx = new SmtpReceiver())
             {
-                Install002 install = SetUp("yes", rx.Port);
+                ProgramInstall install = SetUp("yes", rx.Port);
                 foreach (string[] kv in new[] { new[] { "setupAlready", "yes" }, new[] { "theSmtp", "127.0.0.1" }, new[] { "theSmtpPort", rx.Port.ToString() } })
                     install.SetSetting("InternetSettings", kv[0], kv[1]);
                 install.Sql("INSERT INTO absender (firma, email) VALUES ('Absender AG', 'kunde@example.org');"
@@ -98,9 +98,9 @@ namespace Tests
         }
 
         // the shipped settings and database with the templates, SMTP pointed at the listener
-        static Install002 SetUp(string setupAlready, int smtpPort)
+        static ProgramInstall SetUp(string setupAlready, int smtpPort)
         {
-            Install002 install = new Install002();
+            ProgramInstall install = new ProgramInstall();
             install.CopyTemplates();
             Module1.interSetupAlerady = setupAlready;
             Module1.emailLauncher = "0";

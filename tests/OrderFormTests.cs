@@ -7,7 +7,7 @@ using Xunit;
 
 namespace Tests
 {
-    // T2 through the order form's designer: its controls and handlers joined as frmMain uses them.
+    // The order form through its designer: its controls and handlers joined as frmMain uses them.
     public class OrderFormTests
     {
         static T Get<T>(Form form, string name) where T : Control
@@ -16,7 +16,7 @@ namespace Tests
         }
 
         // The first start of a program with one sender and nothing else, as frmMain_Load sees it.
-        static frmMain Start(Install002 install)
+        static frmMain Start(ProgramInstall install)
         {
             install.SetSetting("InternetSettings", "setupAlready", "yes");
             install.Sql("INSERT INTO absender (firma, kontakname, ort, land) VALUES ('Acme GmbH', 'Max Muster', 'Berlin', 'Deutschland')");
@@ -45,7 +45,7 @@ namespace Tests
         [Fact]
         public void NewExportOrderIsSavedBySpeichern()
         {
-            var install = new Install002();
+            var install = new ProgramInstall();
             using (var answers = new Answers(DialogResult.Yes))
             using (frmMain frm = Start(install))
             {
@@ -84,13 +84,13 @@ namespace Tests
             Assert.Equal("1", install.Setting("Orders", "countOrder"));
         }
 
-        // T3: Auftrag › Neuer Auftrag Import with the pickup address abroad; Speichern stores an
+        // Auftrag › Neuer Auftrag Import with the pickup address abroad; Speichern stores an
         // import order for the import_import receiver, and "nur speichern" in the send dialog
         // writes its PDF from the import template.
         [Fact]
         public void NewImportOrderGoesToImportReceiverAndTemplate()
         {
-            var install = new Install002();
+            var install = new ProgramInstall();
             install.CopyTemplates();
             using (var answers = new Answers { Press = new[] { "rbtnOnlySave", "btnContinue" } })
             using (frmMain frm = Start(install))

@@ -8,11 +8,11 @@ using Xunit;
 
 namespace Tests
 {
-    // T5–T9, T11–T13, T22, T23 through frmMain's menu items and the order form's buttons, on an
+    // The order jobs through frmMain's menu items and the order form's buttons, on an
     // install with three orders: 1 and 2 of last week, 3 of today.
     public class OrderJobsTests
     {
-        readonly Install002 install = new Install002();
+        readonly ProgramInstall install = new ProgramInstall();
         static readonly string today = DateTime.Today.ToString("yyyy-MM-dd 00:00:00");
 
         public OrderJobsTests()
@@ -63,7 +63,7 @@ namespace Tests
 
         static void Click(Form form, string button) { ((Button)Get(form, button)).PerformClick(); }
 
-        // T5: first, next, previous, last; Aktualisieren brings in an order saved since. An order
+        // First, next, previous, last; Aktualisieren brings in an order saved since. An order
         // without pickup date and parcels shows them empty.
         [Fact]
         public void BrowseAndReload()
@@ -96,7 +96,7 @@ namespace Tests
             }
         }
 
-        // T6: Auftrag suchen by receiver keeps only the orders whose receiver starts with the
+        // Auftrag suchen by receiver keeps only the orders whose receiver starts with the
         // text, and shows the first of them; an empty text gets its message.
         [Fact]
         public void SearchByReceiverPrefix()
@@ -120,7 +120,7 @@ namespace Tests
             }
         }
 
-        // T7 and T9: today's order is changed and saved (the send dialog after it is closed), one
+        // Today's order is changed and saved (the send dialog after it is closed), one
         // of last week may not be changed; order 2 is deleted from all three tables and the form
         // shows the order now in its place with that order's parcel.
         [Fact]
@@ -196,7 +196,7 @@ namespace Tests
             }
         }
 
-        // T8: Auftragsbearbeitung abbrechen during a change shows the order as stored again and
+        // Auftragsbearbeitung abbrechen during a change shows the order as stored again and
         // ends the editing; during a new order it stores nothing and goes back to the last order.
         [Fact]
         public void AbandonChangeAndNewOrder()
@@ -222,7 +222,7 @@ namespace Tests
             Assert.Equal(0L, install.Sql("SELECT COUNT(*) FROM empfanger WHERE firma='Gamma SA'"));
         }
 
-        // T11 and T12: Auftrag drucken opens the preview on the shown order's PDF, or says that it
+        // Auftrag drucken opens the preview on the shown order's PDF, or says that it
         // is missing; Gesendete Aufträge anschauen opens it on the PDF picked in Orders\.
         [Fact]
         public void PrintAndSentOrdersOpenThePreview()
@@ -248,7 +248,7 @@ namespace Tests
             }
         }
 
-        // T22: the Hilfe menu's windows as frmMain opens them: the two PDFs in the preview, AGB and
+        // The Hilfe menu's windows as frmMain opens them: the two PDFs in the preview, AGB and
         // Datenschutz with their texts, Info with the product.
         [Fact]
         public void HelpWindows()
@@ -270,7 +270,7 @@ namespace Tests
             }
         }
 
-        // T13: Frachtbrief-Nr. eingeben (F5) stores the number in capitals with the courier picked,
+        // Frachtbrief-Nr. eingeben (F5) stores the number in capitals with the courier picked,
         // UPS the second, for the order shown.
         [Fact]
         public void TrackingNumberWithCourier()
@@ -284,7 +284,7 @@ namespace Tests
             Assert.Equal("1Z999AA1|UPS", install.Sql("SELECT trackinnr || '|' || courier FROM complemento WHERE numero=3"));
         }
 
-        // T23: Beenden in the menu bar records a normal end.
+        // Beenden in the menu bar records a normal end.
         [Fact]
         public void ExitRecordsClosedState()
         {

@@ -4,7 +4,7 @@ using Xunit;
 
 namespace Tests
 {
-    // T15: Empfänger bearbeiten (frmEmpfanger) on a copy of the shipped database and settings.
+    // Empfänger bearbeiten (frmEmpfanger) on a copy of the shipped database and settings.
     public class ReceiverTests
     {
         static T Get<T>(Form form, string name) where T : Control
@@ -31,7 +31,7 @@ namespace Tests
         [Fact]
         public void FirstReceiverNeedsStreetAndMarksSettings()
         {
-            var install = new Install002();
+            var install = new ProgramInstall();
             Module1.firstReceiverReady = install.Setting("main", "firstReceiverAlready");
             using (var answers = new Answers())
             using (var form = new frmEmpfanger())
@@ -68,7 +68,7 @@ namespace Tests
         [Fact]
         public void NewSearchChangeDelete()
         {
-            var install = new Install002();
+            var install = new ProgramInstall();
             install.Sql("INSERT INTO empfanger (firma, strasse, ort, land) VALUES ('Alpha KG', 'Weg 2', 'Hamburg', 'Deutschland')");
             install.SetSetting("main", "firstReceiverAlready", "yes");
             Module1.firstReceiverReady = "yes";
@@ -106,7 +106,7 @@ namespace Tests
         [Fact]
         public void DeleteShowsTheNextReceiver()
         {
-            var install = new Install002();
+            var install = new ProgramInstall();
             install.Sql("INSERT INTO empfanger (firma, strasse, ort, land) VALUES ('Alpha KG', 'Weg 2', 'Hamburg', 'Deutschland');"
                 + "INSERT INTO empfanger (firma, strasse, ort, land) VALUES ('Beta AG', 'Ring 1', 'Basel', 'Schweiz')");
             install.SetSetting("main", "firstReceiverAlready", "yes");
@@ -129,7 +129,7 @@ namespace Tests
         [Fact]
         public void LastReceiverIsNotDeleted()
         {
-            var install = new Install002();
+            var install = new ProgramInstall();
             install.SetSetting("main", "firstReceiverAlready", "yes");
             Module1.firstReceiverReady = "yes";
             using (var answers = new Answers(DialogResult.Yes))

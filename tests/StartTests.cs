@@ -6,13 +6,13 @@ using Xunit;
 
 namespace Tests
 {
-    // T1: a start after an unclean exit (appState opened) repairs the orders of the last 60 days.
+    // A start after an unclean exit (appState opened) repairs the orders of the last 60 days.
     public class StartTests
     {
         [Fact]
         public void StartAfterUncleanExitRepairsRecentOrders()
         {
-            var install = new Install002();
+            var install = new ProgramInstall();
             install.SetSetting("main", "appState", "opened");
             install.SetSetting("InternetSettings", "setupAlready", "yes");
             string recent = DateTime.Today.AddDays(-3).ToString("yyyy-MM-dd 00:00:00");

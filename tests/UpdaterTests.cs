@@ -10,7 +10,7 @@ using Xunit;
 
 namespace Tests
 {
-    // U1/U2: the updater's window, driven as the program does (the folder the file dialog would give
+    // The updater's window, driven as the program does (the folder the file dialog would give
     // is set into thePath, then the Load and Fortfahren handlers run). The new files lie in the temp folder.
     public class UpdaterTests
     {
@@ -62,7 +62,7 @@ namespace Tests
             {
                 db.Open();
                 var cmd = db.CreateCommand();
-                cmd.CommandText = File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../002_TalmeTor/LZL.sql"))
+                cmd.CommandText = File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../TalmeTor/LZL.sql"))
                     + dropColumns + "INSERT INTO versandauftrag (numero) VALUES (1); INSERT INTO versandauftrag (numero) VALUES (2);";
                 cmd.ExecuteNonQuery();
             }

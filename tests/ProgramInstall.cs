@@ -9,15 +9,15 @@ using TalmeTor;
 
 namespace Tests
 {
-    // A temp copy of what 002 ships (LZL.mdb from its schema, mainSetting.cfg), with the paths in
+    // A temp copy of what the program ships (LZL.mdb from its schema, mainSetting.cfg), with the paths in
     // Module1 pointed at it as frmMain sets them.
-    sealed class Install002
+    sealed class ProgramInstall
     {
-        public readonly string Folder = Path.Combine(Path.GetTempPath(), "t002-" + Guid.NewGuid().ToString("N"));
+        public readonly string Folder = Path.Combine(Path.GetTempPath(), "talmetor-" + Guid.NewGuid().ToString("N"));
 
-        public Install002()
+        public ProgramInstall()
         {
-            string source = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../002_TalmeTor/");
+            string source = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../TalmeTor/");
             Directory.CreateDirectory(Folder);
             File.Copy(source + "mainSetting.cfg", Path.Combine(Folder, "mainSetting.cfg"));
             Sql(File.ReadAllText(source + "LZL.sql"));
