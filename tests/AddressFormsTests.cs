@@ -127,7 +127,7 @@ namespace Tests
       string[] saved = { "2", "127.0.0.1", "3128", "127.0.0.1", "2525", "u", "p", "yes", "0", "yes" };
       Assert.Equal( saved, new[] { "direct", "theProxy", "proxyPort", "theSmtp", "theSmtpPort", "theSmtpUser", "theSmtpPass", "withSSL", "sendingEmail", "setupAlready" }
         .Select( k => install.Setting( "InternetSettings", k ) ) );
-      Assert.Equal( saved, new[] { Module1.ohneInternet, Module1.myProxy, Module1.myProxyPort, Module1.mySmtp, Module1.mySmtpPort, Module1.mySmtpUser, Module1.mySmtpPass, Module1.mySSL, Module1.emailLauncher, Module1.interSetupAlerady } );
+      Assert.Equal( saved, new[] { Module1.ohneInternet, Module1.myProxy, Module1.myProxyPort, Module1.mySmtp, Module1.mySmtpPort, Module1.mySmtpUser, Module1.mySmtpPass, Module1.mySSL, Module1.emailLauncher, Module1.interSetupAlready } );
     }
   }
 }

@@ -102,7 +102,7 @@ namespace Tests
         {
             ProgramInstall install = new ProgramInstall();
             install.CopyTemplates();
-            Module1.interSetupAlerady = setupAlready;
+            Module1.interSetupAlready = setupAlready;
             Module1.emailLauncher = "0";
             Module1.mySmtp = "127.0.0.1";
             Module1.mySmtpPort = smtpPort.ToString();

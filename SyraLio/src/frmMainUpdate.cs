@@ -266,10 +266,10 @@ namespace SyraLio
                     lblMessage.Text = "Neue Dateien werden kopiert...";
                     Application.DoEvents();
                     System.Threading.Thread.Sleep(2000);    //milliseconds
-					string dwonloadFolder = Path.GetTempPath();
+					string downloadFolder = Path.GetTempPath();
 					try
 					{
-						sourcePath = dwonloadFolder + "\\ALTADEX Versandsoftware NET.exe";
+						sourcePath = downloadFolder + "\\ALTADEX Versandsoftware NET.exe";
 						targetPath = Path.Combine(thePath, "ALTADEX Versandsoftware NET.exe");
 						File.Copy(sourcePath, targetPath, true);
 
@@ -277,16 +277,16 @@ namespace SyraLio
                         progressBar1.Refresh();
                         System.Threading.Thread.Sleep(2000);    //milliseconds
 
-						sourcePath = dwonloadFolder + "\\export.exe";
+						sourcePath = downloadFolder + "\\export.exe";
 						targetPath = Path.Combine(thePath, "export.exe");
 						File.Copy(sourcePath, targetPath, true);
-						sourcePath = dwonloadFolder + "\\garlevikInputBox.dll";
+						sourcePath = downloadFolder + "\\garlevikInputBox.dll";
 						targetPath = Path.Combine(thePath, "garlevikInputBox.dll");
 						File.Copy(sourcePath, targetPath, true);
-						sourcePath = dwonloadFolder + "\\ShippingOrderIm.pdf";
+						sourcePath = downloadFolder + "\\ShippingOrderIm.pdf";
 						targetPath = Path.Combine(thePath + "\\Templates", "ShippingOrderIm.pdf");
 						File.Copy(sourcePath, targetPath, true);
-						sourcePath = dwonloadFolder + "\\ShippingOrder.pdf";
+						sourcePath = downloadFolder + "\\ShippingOrder.pdf";
 						targetPath = Path.Combine(thePath + "\\Templates", "ShippingOrder.pdf");
 						File.Copy(sourcePath, targetPath, true);
 					}
@@ -406,10 +406,10 @@ namespace SyraLio
 					lblMessage.Text = "Neue Dateien werden kopiert...";
 					Application.DoEvents();
 					System.Threading.Thread.Sleep(2000);	//milliseconds
-					string dwonloadFolder = Path.GetTempPath();
+					string downloadFolder = Path.GetTempPath();
 					try
 					{
-						sourcePath = dwonloadFolder + "\\ALTADEX Versandsoftware NET.exe";
+						sourcePath = downloadFolder + "\\ALTADEX Versandsoftware NET.exe";
 						targetPath = Path.Combine(thePath, "ALTADEX Versandsoftware NET.exe");
 						File.Copy(sourcePath, targetPath, true);
 
@@ -417,16 +417,16 @@ namespace SyraLio
 						progressBar1.Refresh();
 						System.Threading.Thread.Sleep(2000);    //milliseconds
 
-						sourcePath = dwonloadFolder + "\\export.exe";
+						sourcePath = downloadFolder + "\\export.exe";
 						targetPath = Path.Combine(thePath, "export.exe");
 						File.Copy(sourcePath, targetPath, true);
-						sourcePath = dwonloadFolder + "\\garlevikInputBox.dll";
+						sourcePath = downloadFolder + "\\garlevikInputBox.dll";
 						targetPath = Path.Combine(thePath, "garlevikInputBox.dll");
 						File.Copy(sourcePath, targetPath, true);
-						sourcePath = dwonloadFolder + "\\ShippingOrder.pdf";
+						sourcePath = downloadFolder + "\\ShippingOrder.pdf";
 						targetPath = Path.Combine(thePath + "\\Templates", "ShippingOrder.pdf");
 						File.Copy(sourcePath, targetPath, true);
-						sourcePath = dwonloadFolder + "\\ShippingOrderIm.pdf";
+						sourcePath = downloadFolder + "\\ShippingOrderIm.pdf";
 						targetPath = Path.Combine(thePath + "\\Templates", "ShippingOrderIm.pdf");
 						File.Copy(sourcePath, targetPath, true);
 					}
@@ -545,10 +545,10 @@ namespace SyraLio
 					lblMessage.Text = "Neue Dateien werden kopiert...";
 					Application.DoEvents();
 					System.Threading.Thread.Sleep(2000);	//milliseconds
-					string dwonloadFolder = Path.GetTempPath();
+					string downloadFolder = Path.GetTempPath();
 					try
 					{
-						sourcePath = dwonloadFolder + "\\ALTADEX Versandsoftware NET.exe";
+						sourcePath = downloadFolder + "\\ALTADEX Versandsoftware NET.exe";
 						targetPath = Path.Combine(thePath, "ALTADEX Versandsoftware NET.exe");
 						File.Copy(sourcePath, targetPath, true);
 
@@ -556,13 +556,13 @@ namespace SyraLio
 						progressBar1.Refresh();
 						System.Threading.Thread.Sleep(2000);    //milliseconds
 
-						sourcePath = dwonloadFolder + "\\garlevikInputBox.dll";
+						sourcePath = downloadFolder + "\\garlevikInputBox.dll";
 						targetPath = Path.Combine(thePath, "garlevikInputBox.dll");
 						File.Copy(sourcePath, targetPath, true);
-						sourcePath = dwonloadFolder + "\\ShippingOrder.pdf";
+						sourcePath = downloadFolder + "\\ShippingOrder.pdf";
 						targetPath = Path.Combine(thePath + "\\Templates", "ShippingOrder.pdf");
 						File.Copy(sourcePath, targetPath, true);
-						sourcePath = dwonloadFolder + "\\ShippingOrderIm.pdf";
+						sourcePath = downloadFolder + "\\ShippingOrderIm.pdf";
 						targetPath = Path.Combine(thePath + "\\Templates", "ShippingOrderIm.pdf");
 						File.Copy(sourcePath, targetPath, true);
 					}
@@ -633,10 +633,10 @@ namespace SyraLio
 					lblMessage.Text = "Neue Dateien werden kopiert...";
 					Application.DoEvents();
 					System.Threading.Thread.Sleep(2000);	//milliseconds
-					string dwonloadFolder = Path.GetTempPath();
+					string downloadFolder = Path.GetTempPath();
 					try
 					{
-						sourcePath = dwonloadFolder + "\\ALTADEX Versandsoftware NET.exe";
+						sourcePath = downloadFolder + "\\ALTADEX Versandsoftware NET.exe";
 						targetPath = Path.Combine(thePath, "ALTADEX Versandsoftware NET.exe");
 						File.Copy(sourcePath, targetPath, true);
 
@@ -644,10 +644,10 @@ namespace SyraLio
 						progressBar1.Refresh();
 						System.Threading.Thread.Sleep(2000);    //milliseconds
 
-						sourcePath = dwonloadFolder + "\\ShippingOrder.pdf";
+						sourcePath = downloadFolder + "\\ShippingOrder.pdf";
 						targetPath = Path.Combine(thePath + "\\Templates", "ShippingOrder.pdf");
 						File.Copy(sourcePath, targetPath, true);
-						sourcePath = dwonloadFolder + "\\ShippingOrderIm.pdf";
+						sourcePath = downloadFolder + "\\ShippingOrderIm.pdf";
 						targetPath = Path.Combine(thePath + "\\Templates", "ShippingOrderIm.pdf");
 						File.Copy(sourcePath, targetPath, true);
 					}
@@ -712,10 +712,10 @@ namespace SyraLio
 					lblMessage.Text = "Neue Dateien werden kopiert...";
 					Application.DoEvents();
 					System.Threading.Thread.Sleep(2000);	//milliseconds
-					string dwonloadFolder = Path.GetTempPath();
+					string downloadFolder = Path.GetTempPath();
 					try
 					{
-						sourcePath = dwonloadFolder + "\\ALTADEX Versandsoftware NET.exe";
+						sourcePath = downloadFolder + "\\ALTADEX Versandsoftware NET.exe";
 						targetPath = Path.Combine(thePath, "ALTADEX Versandsoftware NET.exe");
 						File.Copy(sourcePath, targetPath, true);
 					}
@@ -788,20 +788,20 @@ namespace SyraLio
                     lblMessage.Text = "Neue Dateien werden kopiert...";
                     Application.DoEvents();
                     System.Threading.Thread.Sleep(2000);	//milliseconds
-                    string dwonloadFolder = Path.GetTempPath();
+                    string downloadFolder = Path.GetTempPath();
                     try
                     {
-                        sourcePath = dwonloadFolder + "\\ALTADEX Versandsoftware NET.exe";
+                        sourcePath = downloadFolder + "\\ALTADEX Versandsoftware NET.exe";
                         targetPath = Path.Combine(thePath, "ALTADEX Versandsoftware NET.exe");
                         File.Copy(sourcePath, targetPath, true);
 
                         progressBar1.Value = 80;
                         progressBar1.Refresh();
                         System.Threading.Thread.Sleep(2000);    //milliseconds
-                        sourcePath = dwonloadFolder + "\\ShippingOrder.pdf";
+                        sourcePath = downloadFolder + "\\ShippingOrder.pdf";
                         targetPath = Path.Combine(thePath + "\\Templates", "ShippingOrder.pdf");
                         File.Copy(sourcePath, targetPath, true);
-                        sourcePath = dwonloadFolder + "\\ShippingOrderIm.pdf";
+                        sourcePath = downloadFolder + "\\ShippingOrderIm.pdf";
                         targetPath = Path.Combine(thePath + "\\Templates", "ShippingOrderIm.pdf");
                         File.Copy(sourcePath, targetPath, true);
                     }
@@ -840,7 +840,7 @@ namespace SyraLio
             System.Threading.Thread.Sleep(2000);	//milliseconds
 			//Datein kopieren mit dem gleiche Namen wie im Download Ordner
 			string sourcePath, targetPath;
-			string dwonloadFolder = Path.GetTempPath();
+			string downloadFolder = Path.GetTempPath();
             //DELETE THE OLD FILE IF EXISTS
             if (File.Exists(this.thePath + "\\Preisabfrage.exe"))
             {
@@ -854,7 +854,7 @@ namespace SyraLio
                 }
             }
             //ADD NEW FILES
-            string newfilesFolder = dwonloadFolder + "\\newFiles";
+            string newfilesFolder = downloadFolder + "\\newFiles";
 			if (Directory.Exists(newfilesFolder)) {
 				string[] fileArray = Directory.GetFiles(newfilesFolder);
 				foreach (string file in fileArray) 
@@ -892,9 +892,7 @@ namespace SyraLio
         }
         private string FileVersion(string elPath)
         {
-            FileVersionInfo myFileVersionInfo;
-            myFileVersionInfo = FileVersionInfo.GetVersionInfo(elPath);
-            return myFileVersionInfo.FileVersion;
+            return FileVersionInfo.GetVersionInfo(elPath).FileVersion;
         }
 		
 		private void btnClose_Click(object sender, EventArgs e)

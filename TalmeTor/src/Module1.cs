@@ -24,7 +24,7 @@ namespace TalmeTor
         public static string firstOrderReady;
         public static string ohneInternet;
         public static bool internetConnect;
-        public static string interSetupAlerady;
+        public static string interSetupAlready;
         public static string myProxy;
         public static string myProxyPort;
         public static string mySmtp;
@@ -48,8 +48,8 @@ namespace TalmeTor
         public static bool isDeleting;
         public static bool isCanceling;
         public static bool isMessageErr26;
-        public static bool savedSuccessfull;
-        public static string isExporImp;
+        public static bool savedSuccessful;
+        public static string isExportImport;
         public static string theCountOrder;
         public static int readyToSendAs;
         public static string outOrderFileName;

@@ -135,7 +135,7 @@ namespace TalmeTor
       }
     }
 
-    private void btnNavegationToEnable()
+    private void btnNavigationToEnable()
     {
       foreach ( Control ctrl in this.groupBox1.Controls )
       {
@@ -145,7 +145,7 @@ namespace TalmeTor
 
     }
 
-    private void btnNavegationToDisable()
+    private void btnNavigationToDisable()
     {
       foreach ( Control ctrl in this.groupBox1.Controls )
       {
@@ -195,7 +195,7 @@ namespace TalmeTor
       newOrChange = 1;
       txtToClear();
       this.txtToEnable();
-      this.btnNavegationToDisable();
+      this.btnNavigationToDisable();
       this.btnNew.Enabled = false;
       this.btnChange.Enabled = false;
       this.btnSearch.Enabled = false;
@@ -209,7 +209,7 @@ namespace TalmeTor
     {
       newOrChange = 2;
       this.txtToEnable();
-      this.btnNavegationToDisable();
+      this.btnNavigationToDisable();
       this.btnNew.Enabled = false;
       this.btnChange.Enabled = false;
       this.btnSearch.Enabled = false;
@@ -223,7 +223,7 @@ namespace TalmeTor
     {
       // This must match the caption of rBtnEmpFirma, because btnStart_Click switches on this text.
       this.optSearch = "Firma";
-      this.btnNavegationToDisable();
+      this.btnNavigationToDisable();
       this.btnNew.Enabled = false;
       this.btnChange.Enabled = false;
       this.btnSearch.Enabled = false;
@@ -248,13 +248,13 @@ namespace TalmeTor
       this.rBtnEmpOrt.Checked = false;
       this.rBtnEmpLand.Checked = false;
       this.txtSuchen.Text = "";
-      this.btnNavegationToEnable();
+      this.btnNavigationToEnable();
       this.grpSuchen.Visible = false;
     }
     //*** End of Controls ***//
 
     //****** Operations with the data ******/
-    private void toAsignData( DataRow dr )
+    private void toAssignData( DataRow dr )
     {
       dr["firma"] = this.txtEmpFirma.Text;
       dr["kontakname"] = this.txtEmpName.Text;
@@ -338,7 +338,7 @@ namespace TalmeTor
         {
           case 1:   //New
             DataRow dr1 = dt.NewRow();
-            toAsignData( dr1 );
+            toAssignData( dr1 );
             dt.Rows.Add( dr1 );
             try
             {
@@ -375,7 +375,7 @@ namespace TalmeTor
             if ( fila < 0 || fila > dt.Rows.Count - 1 )
               return;
             var dr = dt.Rows[fila];
-            toAsignData( dr );
+            toAssignData( dr );
             try
             {
               da.Update( dt );    //Send changes to the database
@@ -394,7 +394,7 @@ namespace TalmeTor
         }
       }
       this.txtToDisable();
-      this.btnNavegationToEnable();
+      this.btnNavigationToEnable();
       this.btnNew.Enabled = true;
       this.btnChange.Enabled = true;
       this.btnSearch.Enabled = true;
@@ -464,7 +464,7 @@ namespace TalmeTor
     private void btnCancel_Click( object sender, EventArgs e )
     {
       txtToDisable();
-      btnNavegationToEnable();
+      btnNavigationToEnable();
       ifCancelPressed();
       this.btnNew.Enabled = true;
       this.btnChange.Enabled = true;
@@ -658,7 +658,7 @@ namespace TalmeTor
         this.rBtnEmpOrt.Checked = false;
         this.rBtnEmpLand.Checked = false;
         this.txtSuchen.Text = "";
-        this.btnNavegationToEnable();
+        this.btnNavigationToEnable();
         this.grpSuchen.Visible = false;
       }
 

@@ -56,7 +56,7 @@ namespace TalmeTor
       asModule.mySmtpPass = txtSmtpPass.Text;
       asModule.mySSL = chkSSL.Checked ? "yes" : "no";
       asModule.emailLauncher = rBtnMapi.Checked ? "1" : rBtnMapiPopup.Checked ? "2" : "0";
-      asModule.interSetupAlerady = "yes";
+      asModule.interSetupAlready = "yes";
       mCfg = new ConfigXml( asModule.configFile, true );
       mCfg.SetValue( "InternetSettings", "direct", asModule.ohneInternet );
       mCfg.SetValue( "InternetSettings", "theProxy", asModule.myProxy );

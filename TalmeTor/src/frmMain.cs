@@ -986,7 +986,7 @@ namespace TalmeTor
             //*** SMTP Zugriff prüfen ***
             asModule.configFile = asModule.mainPath + "\\mainSetting.cfg";
             mCfg = new ConfigXml(asModule.configFile, true);
-            asModule.interSetupAlerady = mCfg.GetValue("InternetSettings", "setupAlready");
+            asModule.interSetupAlready = mCfg.GetValue("InternetSettings", "setupAlready");
             asModule.myProxy = mCfg.GetValue("InternetSettings", "theProxy");
             asModule.myProxyPort = mCfg.GetValue("InternetSettings", "proxyPort");
             asModule.mySmtp = mCfg.GetValue("InternetSettings", "theSmtp");
@@ -1011,7 +1011,7 @@ namespace TalmeTor
 
             // First-run dialogs run in this order, each modal: internet settings, then sender
             // entry for an unregistered copy, then the update download.
-            if ((asModule.interSetupAlerady == "no"))
+            if ((asModule.interSetupAlready == "no"))
             {
                 frmInternetSettings frmInternet = new frmInternetSettings();
                 frmInternet.StartPosition = FormStartPosition.CenterScreen;
@@ -1034,7 +1034,7 @@ namespace TalmeTor
             }
 
             mCfg = new ConfigXml(asModule.mainPath + "\\mainSetting.cfg", true);
-            asModule.interSetupAlerady = mCfg.GetValue("InternetSettings", "setupAlready");
+            asModule.interSetupAlready = mCfg.GetValue("InternetSettings", "setupAlready");
             // Marks the session as running. FormClosing replaces this with "closed" only on a menu
             // exit, so a crash leaves "opened" for the next start.
             mCfg.SetValue("main", "appState", "opened");
@@ -1085,12 +1085,12 @@ namespace TalmeTor
         }
         private void exportToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            asModule.isExporImp = "E";
+            asModule.isExportImport = "E";
             mnuMainAufNew_Click(null, null);
         }
         private void importToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            asModule.isExporImp = "I";
+            asModule.isExportImport = "I";
             mnuMainAufNewIm_Click(null, null);
         }
         /// <summary>
@@ -1100,7 +1100,7 @@ namespace TalmeTor
         /// </summary>
         private void mnuMainAufNew_Click(object sender, System.EventArgs e)
         {
-            asModule.isExporImp = "E";
+            asModule.isExportImport = "E";
             //*** Formular Message, Nr notwendig; wegen ausführbereite MenuToolbarControlToNew ***
             frmWorking theFrm = frmWorkingInstance;
             MenuToolbarControlToNew();
@@ -1134,7 +1134,7 @@ namespace TalmeTor
         /// </summary>
         private void mnuMainAufNewIm_Click(object sender, System.EventArgs e)
         {
-            asModule.isExporImp = "I";
+            asModule.isExportImport = "I";
             //*** Formular Message, Nr notwendig; wegen ausführbereite MenuToolbarControlToNew ***
             frmWorking theFrm = frmWorkingInstance;
             MenuToolbarControlToNew();
@@ -1236,7 +1236,7 @@ namespace TalmeTor
             mnuMainToolsOrdersView.Enabled = true;
         }
         /// <summary>
-        /// Prepares frmWorking for a new order in the direction given by isExporImp. Captions,
+        /// Prepares frmWorking for a new order in the direction given by isExportImport. Captions,
         /// group positions and the pickup group's enabled state are saved into asModule first, so
         /// mnuMainAufCancel_Click can put them back.
         /// </summary>
@@ -1263,7 +1263,7 @@ namespace TalmeTor
             asModule.forGrpAbhIsEnabled = myFrm.grpBoxAbh.Enabled;
             // Only 96 and 120 DPI have positions; at any other DPI the group boxes stay where they
             // are while their captions still change.
-            switch (asModule.isExporImp)
+            switch (asModule.isExportImport)
             {
                 case "E":
                     myFrm.lblExpOrImp.Text = "Export";
@@ -1617,8 +1617,8 @@ namespace TalmeTor
         /// </summary>
         public void OrderMailing()
         {
-            // interSetupAlerady is the value read at Load.
-            if ((asModule.interSetupAlerady == "no"))
+            // interSetupAlready is the value read at Load.
+            if ((asModule.interSetupAlready == "no"))
             {
                 theMessage = theMessageBox.Show(380, 220, "Der Auftrag wurde storniert ABER könnte nicht automatisch an ALTADEX benachrichtigt werden.\n\nVersuchen Sie es später noch einmal ODER rufen Sie uns bitte an.\n\nProblem: Es wurde festgestellt,dass der SMTP-Server Zugrif noch nicht konfiguriert ist.", "Benachrichtigungsfehler", theMessageBox.CYButtons.OK, theMessageBox.CYIcon.Information);
                 if ((asModule.newOrChangeM == 1) | (asModule.newOrChangeM == 2))

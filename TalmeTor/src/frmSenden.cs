@@ -633,11 +633,11 @@ namespace TalmeTor
                 mCfg = new garlevikConfigFile.ConfigXml(asModule.configFile, true);
 
                 // This test runs for every launcher, not only SMTP. When direct is "0" and
-                // interSetupAlerady is exactly "no", sending stops here; the PDF is already on
+                // interSetupAlready is exactly "no", sending stops here; the PDF is already on
                 // disk, which is why the message says it was only saved.
                 if (mCfg.GetValue("InternetSettings", "direct") == "0")
                 {
-                   if( asModule.interSetupAlerady == "no")
+                   if( asModule.interSetupAlready == "no")
                    {
                        theMessage = theMessageBox.Show(380, 220, "Es wurde festgestellt,dass der SMTP-Server Zugriff\n" +
                                                   "noch nicht konfiguriert ist.\n" +

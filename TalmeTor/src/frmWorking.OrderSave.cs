@@ -67,7 +67,7 @@ namespace TalmeTor
                 ofEmpFirmaOrS = txtEmpFirma.Text;
             }
 
-            asModule.savedSuccessfull = false;
+            asModule.savedSuccessful = false;
 
             mCfg = new garlevikConfigFile.ConfigXml(asModule.configFile, true);
             // A new order takes the last successfully saved number plus one. If LastSuccessfull is
@@ -145,7 +145,7 @@ namespace TalmeTor
             catch (Exception ex_e)
             {
                 // Application.Exit only asks the message loop to end, so the method returns here:
-                // nothing else of the order is written, and savedSuccessfull stays false.
+                // nothing else of the order is written, and savedSuccessful stays false.
                 success = 0;
                 MessageBox.Show("Zulauffehler:\n" + ex_e.Message, "Fehler in (Versandauftrag) Tabelle");
                 MessageBox.Show("Die Altadex Versandsoftware wird geschloßen, um den Fehler zu beheben.\n" +
@@ -349,11 +349,11 @@ namespace TalmeTor
             // parcel row gives 2 and is saved too. A failed parcel row sets it to 0.
             if (success < 2)
             {
-                asModule.savedSuccessfull = false;
+                asModule.savedSuccessful = false;
             }
             else
             {
-                asModule.savedSuccessfull = true;
+                asModule.savedSuccessful = true;
 
                 //save new order number in main file
                 mCfg = new garlevikConfigFile.ConfigXml(asModule.mainPath + "\\mainSetting.cfg", true);

@@ -387,7 +387,7 @@ namespace TalmeTor
 				//'#####################################################
 				//'#     complete save session
 				//'#####################################################
-				if (!asModule.savedSuccessfull) {
+				if (!asModule.savedSuccessful) {
 					//'   if found error therefore process is finish on codition
 					theMessage = theMessageBox.Show((short)250, (short)170, "Es ist ein Fehler aufgetreten und einige Information" + "\nwurde nicht gespeichert." + "\n\nBitte versuchen Sie es noch einmal zu speichern.", "Fehler beim speichern...", theMessageBox.CYButtons.OK, theMessageBox.CYIcon.Information);
 					btnSpeichern.Focus();
@@ -446,7 +446,7 @@ namespace TalmeTor
 		}
 		
 		#endregion
-		#region " internal functios "
+		#region " internal functions "
 		
 		/// <summary>
 		/// For each of the five package rows that have any entry, fills dimension and weight fields

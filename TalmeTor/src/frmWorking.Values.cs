@@ -676,7 +676,7 @@ namespace TalmeTor
 
                 // The suggestion group is moved next to the address block in use: near the top for
                 // "E", lower down for "I". Any other value leaves it where it is.
-                switch (asModule.isExporImp)
+                switch (asModule.isExportImport)
                 {
                     case "E":
                         grpEmpFound.Location = new System.Drawing.Point(6, 6);

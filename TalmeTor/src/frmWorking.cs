@@ -279,7 +279,7 @@ namespace TalmeTor
         /// Each quantity box gets two Enter handlers. They run in the order they are added,
         /// txtAnz_Enter first and then control_Enter.
         /// </summary>
-        private void assingEvents()
+        private void assignEvents()
         {
             foreach (Label lbl in m_txtPos)
             {
@@ -300,7 +300,7 @@ namespace TalmeTor
 
         private void frmWorking_Load(object sender, EventArgs e)
         {
-            // The control arrays must be built before assingEvents, which loops over them.
+            // The control arrays must be built before assignEvents, which loops over them.
             m_txtPos = new ArrayControles<Label>("txtPos", this);
             m_txtAnz = new ArrayControles<TextBox>("txtAnz", this);
             m_txtArt = new ArrayControles<TextBox>("txtArt", this);
@@ -311,7 +311,7 @@ namespace TalmeTor
             m_txtUnitGew = new ArrayControles<TextBox>("txtUnitGew", this);
             m_txtTotalGew = new ArrayControles<TextBox>("txtTotalGew", this);
 
-            assingEvents();
+            assignEvents();
 
             lblVersion.Text = "Ver.  " + Application.ProductVersion;
 
